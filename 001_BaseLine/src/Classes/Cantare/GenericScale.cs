@@ -1,0 +1,225 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.IO.Ports;
+using System.Data;
+using BaseLine.Forms;
+using ControlLibrary2005.Functions;
+
+
+
+
+namespace BaseLine.Classes.Cantare
+{
+    /// <summary>
+    /// Configurable scale: supports the CAS request protocol and continuous lines in kg or g.
+    /// </summary>
+    class GenericScale : ElectronicScale
+    {
+        public GenericScale()
+            : base()
+        {
+            this.CodCantar = "GenericScale";
+            this.NumeCantar = "Cantar generic";
+            this._useCommunicationType = true;
+        }
+        public override decimal ReadWeight(decimal defaultWeight = 0)
+        {
+            if (PortName == string.Empty)
+            {
+                Form_MessageBox.Show("Configurati portul de comunicare al cantarului!", System.Drawing.SystemIcons.Error);
+                return 0;
+            }
+            if (SP == null)
+                return 0;
+            string portData = string.Empty;
+            string weight = defaultWeight.ToString("N3");
+            string tempData = string.Empty;
+            try
+            {
+                if (!SP.IsOpen)
+                    SP.Open();
+                else
+                    return defaultWeight;
+
+                if (CommunicationType == protocol_quqa_cas)
+                {
+                    //9 (ENQ)
+                    //17(DC1)
+                    //0 0.42 kg 00262848631
+
+                    SP.Write(new byte[] { 5 }, 0, 1);//da comanda de citire
+                    SP.Write(new byte[] { 17 }, 0, 1);
+                    byte data;
+                    DateTime start = DateTime.Now;
+                    bool doPort = false;
+                    while ((data = (byte)SP.ReadByte()) != 3)
+                    {
+                        if ((DateTime.Now - start).TotalSeconds >= 5)
+                            break;
+                        if (weight == "0.000")
+                            weight = "";
+                        tempData = Encoding.ASCII.GetString(new byte[] { data }).ToLower();
+                        // "@", "t" or "u" end the frame; a value that does not parse gives 0 after
+                        // the message.
+                        if (tempData == "@" || tempData == "t" || tempData == "u")
+                        {
+                            decimal val = 1;
+                            if (!decimal.TryParse(weight, out val))
+                                BaseLine.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
+
+                            SP.Close();
+                            return val;
+                        }
+                        // Digits count only after "s" is seen, so any number before it is ignored.
+                        if (tempData == "s")
+                            doPort = true;
+                        if (doPort)
+                        {
+                            if (CommonFunctions.IsNumeric(tempData) || tempData == ".")
+                                weight += Encoding.ASCII.GetString(new byte[] { data });
+                        }
+                    }
+                    // Leaving by byte 3 or timeout parses what was gathered; empty text throws and
+                    // yields the default weight.
+                    SP.Close();
+                }
+                else if (CommunicationType == protocol_standard_continuu)
+                {
+                    //0.0	kg	G
+                    //134.5	kg B
+                    portData = SP.ReadLine();
+                    SP.Close();
+                    // The first token with "kg" wins; otherwise a token with "g" is taken as the
+                    // number unchanged, so a gram value is not divided by 1000.
+                    string[] aux = portData.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
+                    foreach (string weightItem in aux)
+                    {
+                        if (weightItem.Contains("kg"))
+                        {
+                            weight = weightItem.Trim().Replace("kg", "").Replace(",", ".");
+                            break;
+                        }
+                        else if (weightItem.Contains("g"))
+                        {
+                            weight = weightItem.Trim().Replace("g", "").Replace(",", ".");
+                            break;
+                        }
+                    }
+                }
+                return decimal.Parse(weight);
+            }
+            catch (Exception exc)
+            {
+                try { SP.Close(); }
+                catch { };
+                if (CommunicationType != ElectronicScale.protocol_standard_continuu)
+                    BaseLine.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine + "Temp data: " + tempData + "Weight:" + weight, System.Drawing.SystemIcons.Error);
+                return defaultWeight;
+            }
+        }
+        public override string ReadBruteData()
+        {
+            if (PortName == string.Empty)
+            {
+                Form_MessageBox.Show("Configurati portul de comunicare al cantarului!", System.Drawing.SystemIcons.Error);
+                return "";
+            }
+            if (SP == null)
+                return "";
+            string portData = string.Empty;
+            string tempData = string.Empty;
+            try
+            {
+                if (!SP.IsOpen)
+                    SP.Open();
+                else
+                    return null;
+                if (CommunicationType == protocol_quqa_cas)
+                {
+                    SP.Write(new byte[] { 5 }, 0, 1);//da comanda de citire
+                    SP.Write(new byte[] { 17 }, 0, 1);
+                    byte data;
+                    DateTime start = DateTime.Now;
+                    bool doPort = false;
+                    while ((data = (byte)SP.ReadByte()) != 3)
+                    {
+                        if ((DateTime.Now - start).TotalSeconds >= 5)
+                            break;
+                        if (portData == "0.000")
+                            portData = "";
+                        tempData = Encoding.ASCII.GetString(new byte[] { data }).ToLower();
+                        if (tempData == "@" || tempData == "t" || tempData == "u")
+                        {
+                            portData += tempData;
+                            SP.Close();
+                            return portData;
+                        }
+                        if (tempData == "s")
+                            doPort = true;
+                        if (doPort)
+                        {
+                            if (CommonFunctions.IsNumeric(tempData) || tempData == ".")
+                                portData += Encoding.ASCII.GetString(new byte[] { data });
+                        }
+                    }
+                }
+                else if (CommunicationType == protocol_standard_continuu)
+                {
+                    //0.0	kg	G
+                    //134.5	kg B
+                    portData = SP.ReadLine();
+                }
+                if (SP.IsOpen)
+                    SP.Close();
+                return portData;
+            }
+            catch (Exception exc)
+            {
+                try { SP.Close(); }
+                catch { };
+                if (CommunicationType != ElectronicScale.protocol_standard_continuu)
+                    BaseLine.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine + "Temp data: " + tempData + " Weight:" + portData, System.Drawing.SystemIcons.Error);
+                return "";
+            }
+        }
+
+        protected override void SerialPortDataReceived(object sender, SerialDataReceivedEventArgs e)
+        {
+            // Starts at "0" so a line without a unit sets CurrentWeight to 0.
+            string weight = "0";
+            if (!SP.IsOpen)
+                return;
+            string portData=string.Empty;
+
+            try
+            {
+                portData = SP.ReadLine();
+            }
+            catch { return; }
+
+            string[] aux = portData.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
+            //134.5	kg B
+            foreach (string weightItem in aux)
+            {
+                if (weightItem.Contains("kg"))
+                {
+                    weight = weightItem.Trim().Replace("kg", "").Replace(",", ".");
+                    break;
+                }
+                else if (weightItem.Contains("g"))
+                {
+                    weight = weightItem.Trim().Replace("g", "").Replace(",", ".");
+                    break;
+                }
+            }
+            decimal tempValue;
+            decimal.TryParse(weight, System.Globalization.NumberStyles.Any, MyCultureInfo, out tempValue);
+            CurrentWeight = tempValue;
+        }
+        public override string ToString()
+        {
+            return "Cantar generic";
+        }
+    }
+}

@@ -12,8 +12,8 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 
 using System.Drawing.Drawing2D;
-using BaseLine.Datasets.DS_Data;
-using BaseLine.Datasets.DS_Tables;
+using static BaseLine.Datasets.DS_Data;
+using static BaseLine.Datasets.DS_Tables;
 using BaseLine.Classes;
 using System.Data.Common;
 using BaseLine.Classes.Rapoarte;

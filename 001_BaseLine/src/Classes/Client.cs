@@ -74,7 +74,7 @@ namespace BaseLine.Classes
                     // package first, since a stale local list is the usual reason a fresh code
                     // collides.
                     drvClient.CancelEdit();
-                    BaseLine.Forms.Form_MessageBox.Show(ex.Message + Environment.NewLine + "Incercati o sincronizare de nomenclatoare cu Saga inainte de a continua operatia!", "Salvare client", BaseLine.Forms.Form_MessageBox.MessageBoxButtons.Accept, System.Drawing.SystemIcons.Error);
+                    ControlLibrary2005.Forms.Form_MessageBox.Show(ex.Message + Environment.NewLine + "Incercati o sincronizare de nomenclatoare cu Saga inainte de a continua operatia!", "Salvare client", ControlLibrary2005.Forms.Form_MessageBox.MessageBoxButtons.Accept, System.Drawing.SystemIcons.Error);
                     return false;
                 }
                 // The Firebird provider binds named parameters. Other providers get positional "?"
@@ -164,7 +164,7 @@ namespace BaseLine.Classes
                 // Resetting the code to "-1" makes the row count as new again on retry.
                 if (isNew)
                     drvClient["cod"] = "-1";
-                BaseLine.Forms.Form_MessageBox.Show(ex.Message, "Creare client");
+                ControlLibrary2005.Forms.Form_MessageBox.Show(ex.Message, "Creare client");
                 return false;
             }
 
@@ -213,7 +213,7 @@ namespace BaseLine.Classes
                 {
                     if (isNew)
                         drvClient["cod"] = "-1";
-                    BaseLine.Forms.Form_MessageBox.Show(ex.Message, "Creare client");
+                    ControlLibrary2005.Forms.Form_MessageBox.Show(ex.Message, "Creare client");
                     return false;
                 }
             }
@@ -274,7 +274,7 @@ namespace BaseLine.Classes
             {
                 // A failed local write is not reported as a failed save, because the accounting
                 // data is already committed. The user is asked to resynchronise instead.
-                BaseLine.Forms.Form_MessageBox.Show(ex.Message, "Salvare date client local. Resincronizati datele!");
+                ControlLibrary2005.Forms.Form_MessageBox.Show(ex.Message, "Salvare date client local. Resincronizati datele!");
             }
             finally
             {

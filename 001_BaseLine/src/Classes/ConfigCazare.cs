@@ -197,7 +197,7 @@ namespace BaseLine.Classes
             catch (Exception ex) 
             {
                 _loaded = false;
-                BaseLine.Forms.Form_MessageBox.Show(ex.Message, "Citire configurare cazare!", BaseLine.Forms.Form_MessageBox.MessageBoxButtons.Accept,SystemIcons.Error);
+                ControlLibrary2005.Forms.Form_MessageBox.Show(ex.Message, "Citire configurare cazare!", ControlLibrary2005.Forms.Form_MessageBox.MessageBoxButtons.Accept,SystemIcons.Error);
                 return false;
             }
             if (dt.Rows.Count == 0)

@@ -65,6 +65,7 @@ namespace BaseLine.Classes
     public enum PRODUCT
     {
         MarketLine,
-        PubLine
+        PubLine,
+        FacturaPlus
     }
 }

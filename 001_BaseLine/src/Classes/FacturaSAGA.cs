@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BaseLine.Forms;
 using System.Security.Cryptography;
 using FirebirdSql.Data.FirebirdClient;
-using BaseLine.Functions;
 using System.ServiceProcess;
 using ControlLibrary2005.Functions;
 using BaseLine.Datasets;
@@ -234,7 +233,7 @@ namespace BaseLine.Classes
             this.PoateTransferaProduse = false;
             this.PoateTransferaComanda = false;
 
-            if (tip == TipUser.ADMIN)
+            if (tip == TipUser.Administrator)
             {
                 _userName = "admin";
                 _denumire = "Administrator";
@@ -461,7 +460,7 @@ namespace BaseLine.Classes
             this.CNP = drepturi.Rows[0]["cnp"].ToString();
             this.Buletin = drepturi.Rows[0]["buletin"].ToString();
             this.Politie = drepturi.Rows[0]["politie"].ToString();
-            if (this.Tip == TipUser.ADMIN)
+            if (this.Tip == TipUser.Administrator)
             {
                 this.StartRestaurant = false;
                 this.StartLivrari = false;

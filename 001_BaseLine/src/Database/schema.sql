@@ -67,7 +67,28 @@ CREATE TABLE config (
   id INTEGER NOT NULL PRIMARY KEY,
   versiune VARCHAR(20),
   serie_facturi VARCHAR(20) DEFAULT '',
-  serie_bonuri VARCHAR(20) DEFAULT ''
+  serie_bonuri VARCHAR(20) DEFAULT '',
+  cont_incasare_numerar VARCHAR(20) DEFAULT '',
+  cont_incasare_card VARCHAR(20) DEFAULT '',
+  cont_incasare_bonuri VARCHAR(20) DEFAULT '',
+  cont_incasare_altemodalitati VARCHAR(20) DEFAULT '',
+  cont_protocol VARCHAR(20) DEFAULT '',
+  cod_gestiune_implicita VARCHAR(20) DEFAULT '',
+  denumire_gestiune_implicita VARCHAR(100) DEFAULT '',
+  transfera_dupa_dataincasarii SMALLINT DEFAULT 0,
+  show_gestiune SMALLINT DEFAULT 0,
+  saga_denumire VARCHAR(100) DEFAULT '',
+  saga_cod_fiscal VARCHAR(20) DEFAULT '',
+  saga_reg_com VARCHAR(30) DEFAULT '',
+  saga_adresa VARCHAR(200) DEFAULT '',
+  saga_banca VARCHAR(100) DEFAULT '',
+  saga_iban VARCHAR(40) DEFAULT '',
+  saga_capital_social VARCHAR(20) DEFAULT '',
+  saga_platitor_tva SMALLINT DEFAULT 1,
+  saga_ps SMALLINT DEFAULT 0,
+  saga_is_fb SMALLINT DEFAULT 1,
+  saga_indice_filiala_clienti VARCHAR(5) DEFAULT '',
+  saga_database VARCHAR(255) DEFAULT ''
 );
 
 CREATE TABLE clienti (

@@ -12,6 +12,7 @@ using BaseLine.Classes.Rapoarte;
 using ControlLibrary2005.CrystalReports;
 using ControlLibrary2005.Helpers;
 using CrystalDecisions.CrystalReports.Engine;
+using ControlLibrary2005.Forms;
 
 #endregion
 

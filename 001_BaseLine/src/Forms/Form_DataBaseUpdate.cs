@@ -9,6 +9,7 @@ using ControlLibrary2005.Functions;
 using BaseLine.Classes;
 using FirebirdSql.Data.Services;
 using System.IO;
+using ControlLibrary2005.Forms;
 
 namespace BaseLine.Forms
 {

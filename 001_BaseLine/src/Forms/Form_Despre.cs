@@ -35,7 +35,7 @@ namespace BaseLine.Forms
             lbl_ServerConnection.Text = conn.DataSource;
 
             // Only administrators see the database name, and other users see "-".
-            if (Classes.globalShare.currentUser.Tip == BaseLine.Classes.UserType.Administrator)
+            if (Classes.globalShare.currentUser.Tip == BaseLine.Classes.TipUser.Administrator)
             {
                 this.lbl_Database.Text = conn.Database;
             }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using ControlLibrary2005.Forms;
 
 namespace BaseLine.Forms
 {
@@ -113,7 +114,7 @@ namespace BaseLine.Forms
                 DialogResult = DialogResult.Cancel;
             }
 
-            if (e.Cancelled)
+            if (e.Cancelled || e.Error != null)
             {
                 DialogResult = DialogResult.Cancel;
             }

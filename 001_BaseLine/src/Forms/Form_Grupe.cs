@@ -8,6 +8,7 @@ using ControlLibrary2005.Functions;
 using FirebirdSql.Data.FirebirdClient;
 using BaseLine.Datasets;
 using BaseLine.Classes;
+using ControlLibrary2005.Forms;
 
 namespace BaseLine.Forms
 {

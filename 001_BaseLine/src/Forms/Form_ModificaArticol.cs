@@ -14,6 +14,7 @@ using BaseLine.Classes;
 using BaseLine.Datasets;
 using ControlLibrary2005.ComboBoxes;
 using FirebirdSql.Data.FirebirdClient;
+using ControlLibrary2005.Forms;
 
 namespace BaseLine.Forms
 {

@@ -15,6 +15,7 @@ using Application = System.Windows.Forms.Application;
 
 using BaseLine.Classes;
 using BaseLine.Properties;
+using ControlLibrary2005.Forms;
 
 namespace BaseLine.Forms
 {
@@ -44,7 +45,7 @@ namespace BaseLine.Forms
                 tabControl_Administrare.TabPages.Remove(customTabPage_RestaurareBD);                
             }
 
-            if(globalShare.currentUser.Tip != UserTypes.Administrator)
+            if(globalShare.currentUser.Tip != TipUser.Administrator)
             {
                 tabControl_Administrare.TabPages.Remove(customTabPage_Avansat);
             }

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BaseLine.Classes;
 using BaseLine.Forms;
+using ControlLibrary2005.Forms;
 
 namespace BaseLine.UserControls
 {

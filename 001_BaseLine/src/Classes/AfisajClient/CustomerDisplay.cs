@@ -174,7 +174,7 @@ namespace BaseLine.Classes.AfisajClient
                 }
                 catch { }
 
-                Forms.Form_MessageBox.Show(ex.Message, System.Drawing.SystemIcons.Error);
+                ControlLibrary2005.Forms.Form_MessageBox.Show(ex.Message, System.Drawing.SystemIcons.Error);
                 return false;
             }
             return true;
@@ -224,7 +224,7 @@ namespace BaseLine.Classes.AfisajClient
                 }
                 catch { }
 
-                Forms.Form_MessageBox.Show(ex.Message, System.Drawing.SystemIcons.Error);
+                ControlLibrary2005.Forms.Form_MessageBox.Show(ex.Message, System.Drawing.SystemIcons.Error);
                 return false;
             }
 

@@ -5,6 +5,7 @@ using System.IO.Ports;
 using System.Data;
 using BaseLine.Forms;
 using ControlLibrary2005.Functions;
+using ControlLibrary2005.Forms;
 
 namespace BaseLine.Classes.Cantare
 {
@@ -92,7 +93,7 @@ namespace BaseLine.Classes.Cantare
                         if (tempData == "s")
                         {
                             if (!decimal.TryParse(weight, out retVal))
-                                BaseLine.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
+                                ControlLibrary2005.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
 
                             SP.Close();
                             return retVal;
@@ -100,7 +101,7 @@ namespace BaseLine.Classes.Cantare
                         if (tempData == "@" || tempData == "t" || tempData == "u")
                         {
                             if(!decimal.TryParse(weight, out retVal))
-                                BaseLine.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
+                                ControlLibrary2005.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
 
                             SP.Close();
                             return retVal;
@@ -128,7 +129,7 @@ namespace BaseLine.Classes.Cantare
                 try { SP.Close();} catch { };
                 // In continuous mode failures are silent and only the default weight comes back.
                 if (CommunicationType != ElectronicScale.protocol_standard_continuu)
-                   BaseLine.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine+"Temp data: " + tempData + " Weight:" + weight,System.Drawing.SystemIcons.Error);
+                   ControlLibrary2005.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine+"Temp data: " + tempData + " Weight:" + weight,System.Drawing.SystemIcons.Error);
                 return defaultWeight;
             }
         }
@@ -202,7 +203,7 @@ namespace BaseLine.Classes.Cantare
                 try { SP.Close(); }
                 catch { };
                 if (CommunicationType != ElectronicScale.protocol_standard_continuu)
-                    BaseLine.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine + "Temp data: " + tempData + " Weight:" + portData, System.Drawing.SystemIcons.Error);
+                    ControlLibrary2005.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine + "Temp data: " + tempData + " Weight:" + portData, System.Drawing.SystemIcons.Error);
                 return "";
             }
         }

@@ -8,6 +8,7 @@ using System.Globalization;
 using System.IO.Ports;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using ControlLibrary2005.Forms;
 
 namespace BaseLine.Classes.Cantare
 {

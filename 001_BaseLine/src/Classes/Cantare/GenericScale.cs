@@ -5,6 +5,7 @@ using System.IO.Ports;
 using System.Data;
 using BaseLine.Forms;
 using ControlLibrary2005.Functions;
+using ControlLibrary2005.Forms;
 
 
 
@@ -66,7 +67,7 @@ namespace BaseLine.Classes.Cantare
                         {
                             decimal val = 1;
                             if (!decimal.TryParse(weight, out val))
-                                BaseLine.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
+                                ControlLibrary2005.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
 
                             SP.Close();
                             return val;
@@ -114,7 +115,7 @@ namespace BaseLine.Classes.Cantare
                 try { SP.Close(); }
                 catch { };
                 if (CommunicationType != ElectronicScale.protocol_standard_continuu)
-                    BaseLine.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine + "Temp data: " + tempData + "Weight:" + weight, System.Drawing.SystemIcons.Error);
+                    ControlLibrary2005.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine + "Temp data: " + tempData + "Weight:" + weight, System.Drawing.SystemIcons.Error);
                 return defaultWeight;
             }
         }
@@ -179,7 +180,7 @@ namespace BaseLine.Classes.Cantare
                 try { SP.Close(); }
                 catch { };
                 if (CommunicationType != ElectronicScale.protocol_standard_continuu)
-                    BaseLine.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine + "Temp data: " + tempData + " Weight:" + portData, System.Drawing.SystemIcons.Error);
+                    ControlLibrary2005.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine + "Temp data: " + tempData + " Weight:" + portData, System.Drawing.SystemIcons.Error);
                 return "";
             }
         }

@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using BaseLine.Forms;
 using ControlLibrary2005.Functions;
+using ControlLibrary2005.Forms;
 
 namespace BaseLine.Classes.Cantare
 {
@@ -75,7 +76,7 @@ namespace BaseLine.Classes.Cantare
                             if (tempData == "s")
                             {
                                 if (!decimal.TryParse(weight, out retVal))
-                                    BaseLine.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
+                                    ControlLibrary2005.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
 
                                 SP.Close();
                                 return retVal;
@@ -83,7 +84,7 @@ namespace BaseLine.Classes.Cantare
                             if (tempData == "@" || tempData == "t" || tempData == "u")
                             {
                                 if (!decimal.TryParse(weight, out retVal))
-                                    BaseLine.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
+                                    ControlLibrary2005.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
 
                                 SP.Close();
                                 return retVal;
@@ -105,7 +106,7 @@ namespace BaseLine.Classes.Cantare
             {
                 try { SP.Close();}catch { };
                 if (CommunicationType == NCI_Protocol)
-                    BaseLine.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine + "Temp data: " + tempData + "Weight:" + weight, System.Drawing.SystemIcons.Error);
+                    ControlLibrary2005.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine + "Temp data: " + tempData + "Weight:" + weight, System.Drawing.SystemIcons.Error);
                 return defaultWeight;
             }
         }
@@ -167,7 +168,7 @@ namespace BaseLine.Classes.Cantare
                 try { SP.Close(); }
                 catch { };
                 if (CommunicationType == NCI_Protocol)
-                   BaseLine.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine + "Temp data: " + tempData + " Weight:" + portData, System.Drawing.SystemIcons.Error);
+                   ControlLibrary2005.Forms.Form_MessageBox.Show(exc.Message + Environment.NewLine + "Temp data: " + tempData + " Weight:" + portData, System.Drawing.SystemIcons.Error);
                 return "";
             }
         }

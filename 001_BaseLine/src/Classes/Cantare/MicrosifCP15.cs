@@ -47,7 +47,7 @@ namespace BaseLine.Classes.Cantare
             catch (Exception exc)
             {
                 try { SP.Close(); }catch { };
-                BaseLine.Forms.Form_MessageBox.Show(exc.Message, System.Drawing.SystemIcons.Error);
+                ControlLibrary2005.Forms.Form_MessageBox.Show(exc.Message, System.Drawing.SystemIcons.Error);
                 return 0;
             }
             // A second line starting with neither sign returns 1.
@@ -75,7 +75,7 @@ namespace BaseLine.Classes.Cantare
             {
                 try { SP.Close(); }
                 catch { };
-                BaseLine.Forms.Form_MessageBox.Show(exc.Message, System.Drawing.SystemIcons.Error);
+                ControlLibrary2005.Forms.Form_MessageBox.Show(exc.Message, System.Drawing.SystemIcons.Error);
                 return "";
             }
         }

@@ -45,7 +45,7 @@ namespace BaseLine.Classes.Rapoarte
             }
             catch (Exception ex)
             {
-                Forms.Form_MessageBox.Show(ex.Message, SystemIcons.Error);
+                ControlLibrary2005.Forms.Form_MessageBox.Show(ex.Message, SystemIcons.Error);
             }
         }
 

@@ -64,7 +64,7 @@ namespace BaseLine.Classes.User_Autentication
                 }
                 else
                 {
-                    Forms.Form_MessageBox.Show("Fisierul de configurare nu este valid!" + Environment.NewLine + "Va trebui sa va logati cu userul ADMIN si sa configurati programul!");
+                    ControlLibrary2005.Forms.Form_MessageBox.Show("Fisierul de configurare nu este valid!" + Environment.NewLine + "Va trebui sa va logati cu userul ADMIN si sa configurati programul!");
                     UserAutentication.AutenticationStatus = User_Autentication.AutenticationStatus.LoggedOff;
                     return false;
                 }
@@ -134,7 +134,7 @@ namespace BaseLine.Classes.User_Autentication
             // daca data calculatorului e mai mica decat data ultimei comenzi afiseaza o avertizare
             if (DateTime.Now.Date < DateTime.Parse(maxRMDate.ToString()).Date)
             {
-                Forms.Form_MessageBox.Show("Atentie. Data calculatorului este mai mica decat data ultimei operatii!", System.Drawing.SystemIcons.Error);
+                ControlLibrary2005.Forms.Form_MessageBox.Show("Atentie. Data calculatorului este mai mica decat data ultimei operatii!", System.Drawing.SystemIcons.Error);
             }
         }
 
@@ -213,7 +213,7 @@ namespace BaseLine.Classes.User_Autentication
                         case DataBaseAccesModes.NetworkShare:
                             globalShare._isServerConnectionValid = false;
 
-                            Forms.Form_MessageBox.Show("Nu se poate face conexiunea la baza de date!" + Environment.NewLine +
+                            ControlLibrary2005.Forms.Form_MessageBox.Show("Nu se poate face conexiunea la baza de date!" + Environment.NewLine +
                                 "Verificati daca serverul de Firebird este pornit pe calculatorul " + Application.StartupPath.Split(new string[] { "\\" }, StringSplitOptions.RemoveEmptyEntries)[0] + "!" + Environment.NewLine +
                                 "Aplicatia se va inchide!" + Environment.NewLine + ex.Message, System.Drawing.SystemIcons.Error);
 

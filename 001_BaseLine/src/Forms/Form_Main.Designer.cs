@@ -1,0 +1,94 @@
+namespace BaseLine.Forms
+{
+    partial class Form_Main
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.toolStripMenuItem_User = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_SchimbaUtilizator = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Iesire = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Ajutor = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Despre = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.menuStrip.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // menuStrip
+            // 
+            this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_User,
+            this.toolStripMenuItem_Ajutor});
+            this.menuStrip.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip.Name = "menuStrip";
+            this.menuStrip.Size = new System.Drawing.Size(1024, 24);
+            this.menuStrip.TabIndex = 0;
+            // 
+            // toolStripMenuItem_User
+            // 
+            this.toolStripMenuItem_User.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_SchimbaUtilizator,
+            this.toolStripMenuItem_Iesire});
+            this.toolStripMenuItem_User.Name = "toolStripMenuItem_User";
+            this.toolStripMenuItem_User.Text = "Neconectat";
+            // 
+            // toolStripMenuItem_SchimbaUtilizator
+            // 
+            this.toolStripMenuItem_SchimbaUtilizator.Name = "toolStripMenuItem_SchimbaUtilizator";
+            this.toolStripMenuItem_SchimbaUtilizator.Text = "Schimba utilizatorul";
+            this.toolStripMenuItem_SchimbaUtilizator.Click += new System.EventHandler(this.toolStripMenuItem_SchimbaUtilizator_Click);
+            // 
+            // toolStripMenuItem_Iesire
+            // 
+            this.toolStripMenuItem_Iesire.Name = "toolStripMenuItem_Iesire";
+            this.toolStripMenuItem_Iesire.Text = "Iesire";
+            this.toolStripMenuItem_Iesire.Click += new System.EventHandler(this.toolStripMenuItem_Iesire_Click);
+            // 
+            // toolStripMenuItem_Ajutor
+            // 
+            this.toolStripMenuItem_Ajutor.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_Despre});
+            this.toolStripMenuItem_Ajutor.Name = "toolStripMenuItem_Ajutor";
+            this.toolStripMenuItem_Ajutor.Text = "Ajutor";
+            // 
+            // toolStripMenuItem_Despre
+            // 
+            this.toolStripMenuItem_Despre.Name = "toolStripMenuItem_Despre";
+            this.toolStripMenuItem_Despre.Text = "Despre ...";
+            this.toolStripMenuItem_Despre.Click += new System.EventHandler(this.toolStripMenuItem_Despre_Click);
+            // 
+            // Form_Main
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1024, 700);
+            this.Controls.Add(this.menuStrip);
+            this.IsMdiContainer = true;
+            this.Name = "Form_Main";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "BaseLine";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.menuStrip.ResumeLayout(false);
+            this.menuStrip.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        internal System.Windows.Forms.MenuStrip menuStrip;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_User;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_SchimbaUtilizator;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Iesire;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Ajutor;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Despre;
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Windows.Forms;
+using BaseLine.Classes.User_Autentication;
+
+namespace BaseLine.Forms
+{
+    /// <summary>
+    /// The main window: an MDI container whose menu holds the logged-in user and one item per job;
+    /// the user's rights enable or disable the items by their names.
+    /// </summary>
+    public partial class Form_Main : Form
+    {
+        public Form_Main()
+        {
+            InitializeComponent();
+            this.MainMenuStrip = this.menuStrip;
+        }
+
+        /// <summary>Opens a job's window inside the main window.</summary>
+        private void ShowChild(Form form)
+        {
+            form.MdiParent = this;
+            form.Show();
+        }
+
+        private void toolStripMenuItem_SchimbaUtilizator_Click(object sender, EventArgs e)
+        {
+            new BaseUserAutentication().LogOff();
+            if (UserAutentication.AutenticationStatus == AutenticationStatus.LoggedOff)
+            {
+                Close();
+            }
+        }
+
+        private void toolStripMenuItem_Despre_Click(object sender, EventArgs e)
+        {
+            using (Form_Despre despre = new Form_Despre(this.Icon.ToBitmap()))
+            {
+                despre.ShowDialog(this);
+            }
+        }
+
+        private void toolStripMenuItem_Iesire_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

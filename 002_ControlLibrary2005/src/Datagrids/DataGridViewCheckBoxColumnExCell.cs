@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ControlLibrary2005.Utils;
 
 namespace ControlLibrary2005.Datagrids
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 using ControlLibrary2005.Datagrids;
 using System.Diagnostics;
 

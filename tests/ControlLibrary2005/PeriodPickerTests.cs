@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Forms;
+using ControlLibrary2005.UserControls;
+using Xunit;
+
+namespace Tests.ControlLibrary2005
+{
+    public class PeriodPickerTests
+    {
+        [Theory]
+        [InlineData(typeof(ComplexDateTime))]
+        [InlineData(typeof(ComplexDateTimeVertical))]
+        [InlineData(typeof(ComplexDateTimeRestrans))]
+        public void ChoosingAMonthRaisesValueChangedWithItsFirstAndLastDay(Type type)
+        {
+            UserControl picker = (UserControl)Activator.CreateInstance(type);
+            ValueChangedEventArgs chosen = null;
+            type.GetEvent("ValueChanged").AddEventHandler(picker, new ValueChangedEventHandler(e => chosen = e));
+            using (Form form = new Form())
+            {
+                form.Controls.Add(picker);
+                Ui.Show(form);
+                ComboBox year = Ui.Field<ComboBox>(picker, "comboBox_An");
+                ComboBox month = Ui.Field<ComboBox>(picker, "comboBox_Luna");
+
+                year.Focus();
+                year.SelectedIndex = year.FindStringExact("2012");
+                Ui.Raise(year, "OnSelectionChangeCommitted", EventArgs.Empty);
+                month.Focus();
+                month.SelectedIndex = 2;
+                Ui.Raise(month, "OnSelectionChangeCommitted", EventArgs.Empty);
+            }
+
+            Assert.Equal(new DateTime(2012, 2, 1), chosen.DataInceput.Date);
+            Assert.Equal(new DateTime(2012, 2, 29), chosen.DataSfarsit.Date);
+            Assert.Equal(2, chosen.Luna);
+            Assert.Equal(2012, chosen.An);
+        }
+    }
+}

@@ -114,11 +114,15 @@ namespace BaseLine.Classes
         }
 
         /// <summary>
-        /// Checks at log-in that the accounting database can be reached; Cancel sends the user
-        /// to the configuration.
+        /// Checks at log-in that the accounting database, once named in the configuration, can be
+        /// reached; Cancel sends the user to the configuration.
         /// </summary>
         public static DialogResult SincronizeazaDateSaga(bool showMessages, bool force)
         {
+            if (ConfigGlobal.Text("saga_database") == string.Empty)
+            {
+                return DialogResult.OK;
+            }
             try
             {
                 using (System.Data.Common.DbConnection connection = firmaSaga.GetDataBaseConnection())

@@ -55,6 +55,9 @@ namespace BaseLine.Forms
             // 
             // vistaButton_OK
             // 
+            this.vistaButton_OK.BaseColor = System.Drawing.Color.LightCyan;
+            this.vistaButton_OK.ButtonColor = System.Drawing.Color.DeepSkyBlue;
+            this.vistaButton_OK.CornerRadius = 8;
             this.vistaButton_OK.Location = new System.Drawing.Point(98, 80);
             this.vistaButton_OK.Name = "vistaButton_OK";
             this.vistaButton_OK.Size = new System.Drawing.Size(105, 35);
@@ -65,6 +68,9 @@ namespace BaseLine.Forms
             // vistaButton_Renunta
             // 
             this.vistaButton_Renunta.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.vistaButton_Renunta.BaseColor = System.Drawing.Color.LightCyan;
+            this.vistaButton_Renunta.ButtonColor = System.Drawing.Color.DeepSkyBlue;
+            this.vistaButton_Renunta.CornerRadius = 8;
             this.vistaButton_Renunta.Location = new System.Drawing.Point(213, 80);
             this.vistaButton_Renunta.Name = "vistaButton_Renunta";
             this.vistaButton_Renunta.Size = new System.Drawing.Size(105, 35);

@@ -30,6 +30,9 @@ namespace BaseLine.Forms
             // vistaButton_Inchide
             // 
             this.vistaButton_Inchide.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.vistaButton_Inchide.BaseColor = System.Drawing.Color.LightCyan;
+            this.vistaButton_Inchide.ButtonColor = System.Drawing.Color.DeepSkyBlue;
+            this.vistaButton_Inchide.CornerRadius = 8;
             this.vistaButton_Inchide.Location = new System.Drawing.Point(245, 210);
             this.vistaButton_Inchide.Name = "vistaButton_Inchide";
             this.vistaButton_Inchide.Size = new System.Drawing.Size(105, 35);

@@ -42,6 +42,9 @@ namespace BaseLine.Forms
             // 
             // vistaButton_Actualizeaza
             // 
+            this.vistaButton_Actualizeaza.BaseColor = System.Drawing.Color.LightCyan;
+            this.vistaButton_Actualizeaza.ButtonColor = System.Drawing.Color.DeepSkyBlue;
+            this.vistaButton_Actualizeaza.CornerRadius = 8;
             this.vistaButton_Actualizeaza.Location = new System.Drawing.Point(270, 8);
             this.vistaButton_Actualizeaza.Name = "vistaButton_Actualizeaza";
             this.vistaButton_Actualizeaza.Size = new System.Drawing.Size(105, 35);
@@ -52,6 +55,9 @@ namespace BaseLine.Forms
             // vistaButton_Renunta
             // 
             this.vistaButton_Renunta.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.vistaButton_Renunta.BaseColor = System.Drawing.Color.LightCyan;
+            this.vistaButton_Renunta.ButtonColor = System.Drawing.Color.DeepSkyBlue;
+            this.vistaButton_Renunta.CornerRadius = 8;
             this.vistaButton_Renunta.Location = new System.Drawing.Point(385, 8);
             this.vistaButton_Renunta.Name = "vistaButton_Renunta";
             this.vistaButton_Renunta.Size = new System.Drawing.Size(105, 35);

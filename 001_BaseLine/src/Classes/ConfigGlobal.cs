@@ -14,7 +14,8 @@ namespace BaseLine.Classes
     {
         /// <summary>The config columns that Form_Configurare edits; the flags are 0/1.</summary>
         public static readonly string[] Columns = { "serie_facturi", "serie_bonuri", "cont_incasare_numerar", "cont_incasare_card", "cont_incasare_bonuri", "cont_incasare_altemodalitati", "cont_protocol", "cod_gestiune_implicita", "denumire_gestiune_implicita", "transfera_dupa_dataincasarii", "show_gestiune",
-            "saga_denumire", "saga_cod_fiscal", "saga_reg_com", "saga_adresa", "saga_banca", "saga_iban", "saga_capital_social", "saga_platitor_tva", "saga_ps", "saga_is_fb", "saga_indice_filiala_clienti", "saga_database" };
+            "saga_denumire", "saga_cod_fiscal", "saga_reg_com", "saga_adresa", "saga_banca", "saga_iban", "saga_capital_social", "saga_platitor_tva", "saga_ps", "saga_is_fb", "saga_indice_filiala_clienti", "saga_database",
+            "client_implicit_cod", "client_implicit_denumire", "client_implicit_analitic" };
 
         public static readonly Dictionary<string, string> Values = new Dictionary<string, string>();
 
@@ -35,6 +36,21 @@ namespace BaseLine.Classes
         public static string denumire_gestiune_implicita { get { return Text("denumire_gestiune_implicita"); } }
         public static bool transfera_dupa_dataincasarii { get { return Text("transfera_dupa_dataincasarii").ParseBoolObject(); } }
         public static bool show_gestiune { get { return Text("show_gestiune").ParseBoolObject(); } }
+
+        /// <summary>
+        /// The accounting client that documents go to when their orders name none, by payment
+        /// method; "implicit", the default one, is set in the configuration.
+        /// </summary>
+        public static Dictionary<string, Client> clientiModalitatiPlata
+        {
+            get
+            {
+                return new Dictionary<string, Client>
+                {
+                    { "implicit", new Client { Cod = Text("client_implicit_cod"), Denumire = Text("client_implicit_denumire"), Analitic = Text("client_implicit_analitic") } }
+                };
+            }
+        }
 
         /// <summary>Reads the config row; false when it can't be read.</summary>
         public static bool Load()

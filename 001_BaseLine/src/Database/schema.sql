@@ -88,7 +88,10 @@ CREATE TABLE config (
   saga_ps SMALLINT DEFAULT 0,
   saga_is_fb SMALLINT DEFAULT 1,
   saga_indice_filiala_clienti VARCHAR(5) DEFAULT '',
-  saga_database VARCHAR(255) DEFAULT ''
+  saga_database VARCHAR(255) DEFAULT '',
+  client_implicit_cod VARCHAR(20) DEFAULT '',
+  client_implicit_denumire VARCHAR(100) DEFAULT '',
+  client_implicit_analitic VARCHAR(20) DEFAULT ''
 );
 
 CREATE TABLE clienti (

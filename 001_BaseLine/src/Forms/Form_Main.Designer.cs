@@ -21,6 +21,8 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Iesire = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Ajutor = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Despre = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Vanzari = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_SituatieVanzari = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -28,6 +30,7 @@ namespace BaseLine.Forms
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem_User,
+            this.toolStripMenuItem_Vanzari,
             this.toolStripMenuItem_Ajutor});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -67,6 +70,19 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Despre.Text = "Despre ...";
             this.toolStripMenuItem_Despre.Click += new System.EventHandler(this.toolStripMenuItem_Despre_Click);
             // 
+            // toolStripMenuItem_Vanzari
+            // 
+            this.toolStripMenuItem_Vanzari.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_SituatieVanzari});
+            this.toolStripMenuItem_Vanzari.Name = "toolStripMenuItem_Vanzari";
+            this.toolStripMenuItem_Vanzari.Text = "Vanzari";
+            // 
+            // toolStripMenuItem_SituatieVanzari
+            // 
+            this.toolStripMenuItem_SituatieVanzari.Name = "toolStripMenuItem_SituatieVanzari";
+            this.toolStripMenuItem_SituatieVanzari.Text = "Situatie vanzari";
+            this.toolStripMenuItem_SituatieVanzari.Click += new System.EventHandler(this.toolStripMenuItem_SituatieVanzari_Click);
+            // 
             // Form_Main
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -90,5 +106,7 @@ namespace BaseLine.Forms
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Iesire;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Ajutor;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Despre;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Vanzari;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_SituatieVanzari;
     }
 }

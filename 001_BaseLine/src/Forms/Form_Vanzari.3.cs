@@ -544,8 +544,9 @@ namespace BaseLine.Forms
 			// 
 			// camereRezervari_CamereRezervariDetaliiBindingSource
 			// 
-			this.camereRezervari_CamereRezervariDetaliiBindingSource.DataMember = "CAMERE_REZERVARI_CAMERE_REZERVARI_DETALII";
+			// Source first: Mono finds the relation only on a source already set.
 			this.camereRezervari_CamereRezervariDetaliiBindingSource.DataSource = this.camereRezervariBindingSource;
+			this.camereRezervari_CamereRezervariDetaliiBindingSource.DataMember = "CAMERE_REZERVARI_CAMERE_REZERVARI_DETALII";
 			// 
 			// customTabPage_GenerareFacturi
 			// 
@@ -843,7 +844,7 @@ namespace BaseLine.Forms
 			this.vistaButton_TransferDate.TextGlow.OutLineColor = System.Drawing.Color.DarkGreen;
 			this.vistaButton_TransferDate.TextGlow.OutLinePenWidth = 3F;
 			this.vistaButton_TransferDate.TextGlow.UseTextGlow = true;
-			this.vistaButton_TransferDate.Click += new System.EventHandler(this.vistaButton_TransferDate_Click);
+			//this.vistaButton_TransferDate.Click += new System.EventHandler(this.vistaButton_TransferDate_Click);  // Transfer to accounting (issue 9) writes this handler
 			// 
 			// extendedDataGridView_IesiriDetalii
 			// 

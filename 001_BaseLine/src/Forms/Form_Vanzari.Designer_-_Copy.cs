@@ -259,13 +259,15 @@ namespace BaseLine.Forms {
             this.ds_Saga.DataSetName = "DS_Saga";
             this.ds_Saga.EnforceConstraints = false;
             this.ds_Saga.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            this.facturiBindingSource.Sort = "data asc";
-            this.facturiBindingSource.PositionChanged += new System.EventHandler(this.facturiBindingSource_PositionChanged);
+            // Mono's BindingSource refuses a sort while its list can't sort (nothing is bound yet);
+            // ActualizeazaFacturi binds the documents already ordered by date.
+            //this.facturiBindingSource.Sort = "data asc";
+            //this.facturiBindingSource.PositionChanged += new System.EventHandler(this.facturiBindingSource_PositionChanged);  // Transfer to accounting (issue 9) writes this handler
             this.backgroundWorker_GenereazaFacturi.WorkerReportsProgress = true;
             this.backgroundWorker_GenereazaFacturi.WorkerSupportsCancellation = true;
-            this.backgroundWorker_GenereazaFacturi.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_GenereazaFacturi_DoWork);
-            this.backgroundWorker_GenereazaFacturi.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_GenereazaFacturi_ProgressChanged);
-            this.backgroundWorker_GenereazaFacturi.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_GenereazaFacturi_RunWorkerCompleted);
+            //this.backgroundWorker_GenereazaFacturi.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_GenereazaFacturi_DoWork);  // Transfer to accounting (issue 9) writes this handler
+            //this.backgroundWorker_GenereazaFacturi.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_GenereazaFacturi_ProgressChanged);  // Transfer to accounting (issue 9) writes this handler
+            //this.backgroundWorker_GenereazaFacturi.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_GenereazaFacturi_RunWorkerCompleted);  // Transfer to accounting (issue 9) writes this handler
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightCyan;

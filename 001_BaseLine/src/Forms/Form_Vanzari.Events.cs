@@ -4,7 +4,6 @@ namespace BaseLine.Forms
     using BaseLine.Datasets;
     using BaseLine.Datasets.DS_DataTableAdapters;
     using BaseLine.Datasets.DS_HotelTableAdapters;
-    using ControlLibrary2005.ExMessageBox;
     using ControlLibrary2005.Functions;
     using System;
     using System.Collections.Generic;
@@ -381,13 +380,14 @@ namespace BaseLine.Forms
                 this.facturiBindingSource.ResumeBinding();
                 try
                 {
-                    // The source is a sorted enumeration, not the SortableBindingList itself. Both
-                    // the try and the catch make the same assignment.
-                    this.facturiBindingSource.DataSource = facturi.OrderBy(f => f.Data);
+                    // The source is a list sorted by date (Mono's BindingSource can't rewind a bare
+                    // enumeration), not the SortableBindingList itself. Both the try and the catch
+                    // make the same assignment.
+                    this.facturiBindingSource.DataSource = facturi.OrderBy(f => f.Data).ToList();
                 }
                 catch
                 {
-                    this.facturiBindingSource.DataSource = facturi.OrderBy(f => f.Data);
+                    this.facturiBindingSource.DataSource = facturi.OrderBy(f => f.Data).ToList();
                 }
                 this.facturiBindingSource.ResetBindings(false);
             }

@@ -8,7 +8,6 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using ControlLibrary2005;
-using CashRegisters;
 using System.ComponentModel;
 using ControlLibrary2005.Functions;
 
@@ -292,7 +291,7 @@ namespace BaseLine.Forms
             dtStariComanda.Rows.Add(new object[] { "D", "Deschisa" });
             dtStariComanda.Rows.Add(new object[] { "I", "Incasata" });
             dtStariComanda.Rows.Add(new object[] { "P", "Protocol" });
-            dtStariComanda.Rows.Add(new object[] { "SI", "Servicii incluse" });
+            dtStariComanda.Rows.Add(new object[] { "C", "Servicii incluse" });
             dtStariComanda.Rows.Add(new object[] { "A", "Anulata" });
             dtStariComanda.Rows.Add(new object[] { "M", "Incasata prin alte modalitati" });
 

@@ -4,25 +4,14 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using ControlLibrary2005;
-using ControlLibrary2005.Controls;
-using BaseLine.Components;
 using System.Data.OleDb;
 using FirebirdSql.Data.FirebirdClient;
 using CrystalDecisions.Shared;
-using BaseLine.PrintManagement;
 using System.Drawing;
 using CrystalDecisions.Windows.Forms;
-using PyramidLibrary;
-using BaseLine.SpeedOrder;
 using BaseLine.Forms;
 using ControlLibrary2005.Datagrids;
-using BaseLine.Forms.Simple;
-using System.Web.UI.HtmlControls;
-using ControlLibrary2005.Security;
 using StringBuilder = System.Text.StringBuilder;
-using BaseLine.Forms.Parinte;
-using BaseLine.Forms.Facturare;
-using ControlLibrary2005.Ambalut;
 
 namespace BaseLine.Forms
 {

@@ -15,6 +15,7 @@ namespace ControlLibrary2005
         public const int WM_NCLBUTTONDOWN = 0xA1;
         public const int WM_LBUTTONDOWN = 0x0201;
         public const int WM_LBUTTONDBLCLK = 0x0203;
+        private const int WM_KEYDOWN = 0x0100;
         public const int HT_CAPTION = 0x2;
         private const int KEYEVENTF_KEYUP = 0x2;
 
@@ -82,6 +83,42 @@ namespace ControlLibrary2005
         }
 
         /// <summary>
+        /// Points HandleOfWindow at the program's window that is active when the keyboard opens, and
+        /// then at the last other window the user clicks or types in while it is open. On Windows the
+        /// keyboard never takes the focus; under X11 a click on it can, and SetActiveWindow gives the
+        /// focus back before each key.
+        /// </summary>
+        public static void TrackTargetWindow(Form keyboard)
+        {
+            Form active = Form.ActiveForm;
+            if (active != null && active != keyboard) HandleOfWindow = active.Handle;
+            TargetWindowFilter filter = new TargetWindowFilter(keyboard);
+            Application.AddMessageFilter(filter);
+            keyboard.FormClosed += delegate { Application.RemoveMessageFilter(filter); };
+        }
+
+        private class TargetWindowFilter : IMessageFilter
+        {
+            private readonly Form _keyboard;
+
+            public TargetWindowFilter(Form keyboard)
+            {
+                _keyboard = keyboard;
+            }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg == WM_LBUTTONDOWN || m.Msg == WM_KEYDOWN)
+                {
+                    Control control = Control.FromChildHandle(m.HWnd);
+                    Form form = control == null ? null : control.FindForm();
+                    if (form != null && form != _keyboard) HandleOfWindow = form.Handle;
+                }
+                return false;
+            }
+        }
+
+        /// <summary>
         /// Presses (flags without 2) or releases (flags with 2) a key. Shift, Ctrl and Alt stay held
         /// until released and apply to the keys typed meanwhile; Caps Lock toggles on each press.
         /// Other keys are typed on their press.
@@ -136,7 +173,8 @@ namespace ControlLibrary2005
             { Keys.D5, "5" }, { Keys.D6, "6" }, { Keys.D7, "7" }, { Keys.D8, "8" }, { Keys.D9, "9" },
             { Keys.Space, " " }, { Keys.Enter, "{ENTER}" }, { Keys.Back, "{BACKSPACE}" }, { Keys.Tab, "{TAB}" },
             { Keys.Left, "{LEFT}" }, { Keys.Up, "{UP}" }, { Keys.Right, "{RIGHT}" }, { Keys.Down, "{DOWN}" },
-            { Keys.Divide, "/" }, { Keys.Oemcomma, "," }, { Keys.OemPeriod, "." }, { Keys.OemQuestion, "/" }
+            { Keys.Divide, "/" }, { Keys.Oemcomma, "," }, { Keys.OemPeriod, "." }, { Keys.OemQuestion, "/" },
+            { Keys.Escape, "{ESC}" }, { Keys.OemMinus, "-" }, { Keys.Multiply, "*" }, { Keys.Add, "{+}" }
         };
     }
 
@@ -154,7 +192,8 @@ namespace ControlLibrary2005
                 { "caps", (byte)Keys.CapsLock }, { " ", (byte)Keys.Space }, { "left", (byte)Keys.Left },
                 { "up", (byte)Keys.Up }, { "right", (byte)Keys.Right }, { "down", (byte)Keys.Down },
                 { "divide", (byte)Keys.Divide }, { ",", (byte)Keys.Oemcomma }, { ".", (byte)Keys.OemPeriod },
-                { "/", (byte)Keys.OemQuestion }
+                { "/", (byte)Keys.OemQuestion }, { "esc", (byte)Keys.Escape }, { "-", (byte)Keys.OemMinus },
+                { "*", (byte)Keys.Multiply }, { "+", (byte)Keys.Add }
             };
             for (char c = 'a'; c <= 'z'; c++) codes.Add(c.ToString(), (byte)(Keys.A + (c - 'a')));
             for (char c = '0'; c <= '9'; c++) codes.Add(c.ToString(), (byte)(Keys.D0 + (c - '0')));

@@ -88,6 +88,16 @@ namespace ControlLibrary2005.CrystalReports
             }
         }
 
+        /// <summary>Lays the report object out as the field: position and size (pixels to twips) and suppression.</summary>
+        public static void ConfigureReportObject(ReportObject reportObject, ReportField reportField)
+        {
+            reportObject.Left = PixelsToTwips(reportField.Left);
+            reportObject.Top = PixelsToTwips(reportField.Top);
+            reportObject.Width = PixelsToTwips(reportField.Width);
+            reportObject.Height = PixelsToTwips(reportField.Height);
+            reportObject.ObjectFormat.EnableSuppress = reportField.Supress;
+        }
+
         public static void ConfigureReportSection(ReportClass report, ReportField reportSection)
         {
             try

@@ -97,7 +97,7 @@ namespace ControlLibrary2005.CrystalReports
 
             // At design time the button stays visible. At run time it is shown only while the
             // pointer is over the control.
-            if (Functions.CommonFunctions.DesignMode)
+            if (CommonFunctions.DesignMode)
             {
                 btn_ShowProperties.Visible = true;
             }

@@ -206,7 +206,7 @@ namespace ControlLibrary2005.Forms
                 
                 // This opens the file with its associated program. If that throws, the catch
                 // returns false even though the file has already been written.
-                System.Diagnostics.Process.Start(filename);
+                CommonFunctions.OpenFile(filename);
 
                 return true;
             }

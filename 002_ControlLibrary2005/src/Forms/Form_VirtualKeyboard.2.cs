@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using ControlLibrary2005.Buttons;
-using Excel_Library;
 using Enum = System.Enum;
 
 namespace ControlLibrary2005.Forms

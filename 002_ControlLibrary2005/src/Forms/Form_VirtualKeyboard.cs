@@ -187,6 +187,8 @@ namespace ControlLibrary2005.Forms
         
         private void Form_VirtualKeyboard_Load(object sender, System.EventArgs e)
         {
+            WindowsApiFunctions.TrackTargetWindow(this);
+
             // In the GetKeyState result the low bit is the toggle state and the high bit is set
             // while the key is held. A value of exactly 1 means toggled on and not currently
             // pressed.

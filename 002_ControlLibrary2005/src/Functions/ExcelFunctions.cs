@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using ControlLibrary2005.Datagrids;
@@ -22,7 +23,8 @@ namespace ControlLibrary2005.Functions
             oWMExcel._dataGridView=dataGridView;
         }
 
-        public static void ExportToExcelRaw(ExtendedDataGridView dataGridView)
+        /// <summary>Writes the grid to tmp.xls and opens it; a worker, if given, hears of each column and row written.</summary>
+        public static void ExportToExcelRaw(ExtendedDataGridView dataGridView, BackgroundWorker worker = null)
         {
             try
             {
@@ -37,6 +39,7 @@ namespace ControlLibrary2005.Functions
                     // Every field, headers included, is preceded by a tab, so headers and cells
                     // shift right by one column together.
                     streamerFile.Write("\t" + column.HeaderText.Trim());
+                    if (worker != null) worker.ReportProgress(0);
                 }
 
             
@@ -57,12 +60,13 @@ namespace ControlLibrary2005.Functions
                         sLine = sLine + "\t\'" + Convert.ToString(dataGridView[k, j].Value);
                     }
                     streamerFile.Write(sLine);
+                    if (worker != null) worker.ReportProgress(0);
                 }
                 // Closing first releases the file before the spreadsheet program tries to open it.
                 streamerFile.Close();
                         System.IO.FileInfo eFile2 = new System.IO.FileInfo(Application.StartupPath + "\\tmp.xls");
                         if (eFile2.Exists)
-                            System.Diagnostics.Process.Start(eFile2.FullName);
+                            CommonFunctions.OpenFile(eFile2.FullName);
             }
             catch (Exception ex)
             {

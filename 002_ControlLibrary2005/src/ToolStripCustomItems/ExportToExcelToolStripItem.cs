@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.EnterpriseServices;
 using ControlLibrary2005.Datagrids;
+using ControlLibrary2005.Functions;
 using System;
 using System.Drawing;
 
@@ -35,6 +36,9 @@ namespace ControlLibrary2005.ToolStripCustomItems
             this.backgroundWorker_ExportToExcel = new System.ComponentModel.BackgroundWorker();
             this.backgroundWorker_ExportToExcel.WorkerReportsProgress = true;
             this.backgroundWorker_ExportToExcel.WorkerSupportsCancellation = true;
+            this.backgroundWorker_ExportToExcel.DoWork += new DoWorkEventHandler(this.backgroundWorker_ExportToExcel_DoWork);
+            this.backgroundWorker_ExportToExcel.ProgressChanged += new ProgressChangedEventHandler(this.backgroundWorker_ExportToExcel_ProgressChanged);
+            this.backgroundWorker_ExportToExcel.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.backgroundWorker_ExportToExcel_RunWorkerCompleted);
             this.Image = ControlLibrary2005.Properties.Resources.excel;
             this.Text = "Export";
 
@@ -81,6 +85,24 @@ namespace ControlLibrary2005.ToolStripCustomItems
             this.Parent.Items.Insert(this.Parent.Items.IndexOf(this), this._tProgressBar);
             this.Visible = false;
             this.backgroundWorker_ExportToExcel.RunWorkerAsync();
+        }
+
+        private void backgroundWorker_ExportToExcel_DoWork(object sender, DoWorkEventArgs e)
+        {
+            ExcelFunctions.ExportToExcelRaw(_dataGridView, backgroundWorker_ExportToExcel);
+        }
+
+        private void backgroundWorker_ExportToExcel_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            this._tProgressBar.PerformStep();
+        }
+
+        /// <summary>The item takes the progress bar's place again.</summary>
+        private void backgroundWorker_ExportToExcel_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            this.Visible = true;
+            this._tProgressBar.Owner.Items.Remove(this._tProgressBar);
+            this._tProgressBar.Value = 0;
         }
 
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -7,8 +8,9 @@ namespace ControlLibrary2005
 {
     /// <summary>
     /// The few window functions the controls use. Keys are sent and activation done the managed
-    /// WinForms way (SendKeys, Form.Activate), which works under Mono as on Windows; the two
-    /// user32 calls with no managed equivalent are skipped where user32 is absent.
+    /// WinForms way (SendKeys, Form.Activate), which works under Mono as on Windows (under X11
+    /// with no window manager, activation sets the X input focus through libX11); the two user32
+    /// calls with no managed equivalent are skipped where user32 is absent.
     /// </summary>
     public static class WindowsApiFunctions
     {
@@ -68,13 +70,53 @@ namespace ControlLibrary2005
             }
         }
 
-        /// <summary>Activates the form that owns the window, when it belongs to this program.</summary>
+        [DllImport("libX11")]
+        private static extern IntPtr XOpenDisplay(IntPtr displayName);
+
+        [DllImport("libX11")]
+        private static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+
+        [DllImport("libX11")]
+        private static extern int XSync(IntPtr display, bool discard);
+
+        private static IntPtr _display;
+
+        /// <summary>
+        /// Activates the form that owns the window, when it belongs to this program. Under X11 with
+        /// no window manager to act on the request, the X input focus (where SendKeys looks for the
+        /// active window) is set on the form itself and the focus given back to its active control.
+        /// </summary>
         public static IntPtr SetActiveWindow(IntPtr hWnd)
         {
             Control control = Control.FromHandle(hWnd);
             Form form = control == null ? null : control.FindForm() ?? control as Form;
-            if (form != null) form.Activate();
+            if (form != null)
+            {
+                form.Activate();
+                if (Form.ActiveForm != form && form.Visible && SetInputFocus(form.Handle) && form.ActiveControl != null)
+                    form.ActiveControl.Focus();
+            }
             return hWnd;
+        }
+
+        private static bool SetInputFocus(IntPtr window)
+        {
+            try
+            {
+                if (_display == IntPtr.Zero) _display = XOpenDisplay(IntPtr.Zero);
+                if (_display == IntPtr.Zero) return false;
+                XSetInputFocus(_display, window, 2, IntPtr.Zero);
+                XSync(_display, false);
+                return true;
+            }
+            catch (DllNotFoundException)
+            {
+                return false;
+            }
+            catch (EntryPointNotFoundException)
+            {
+                return false;
+            }
         }
 
         public static IntPtr SetActiveWindow(long hWnd)
@@ -83,14 +125,14 @@ namespace ControlLibrary2005
         }
 
         /// <summary>
-        /// Points HandleOfWindow at the program's window that is active when the keyboard opens, and
-        /// then at the last other window the user clicks or types in while it is open. On Windows the
-        /// keyboard never takes the focus; under X11 a click on it can, and SetActiveWindow gives the
-        /// focus back before each key.
+        /// Points HandleOfWindow at the program's window that is active (or holds the focus) when the
+        /// keyboard opens, and then at the last other window the user clicks or types in while it is
+        /// open. On Windows the keyboard never takes the focus; under X11 a click on it can, and
+        /// SetActiveWindow gives the focus back before each key.
         /// </summary>
         public static void TrackTargetWindow(Form keyboard)
         {
-            Form active = Form.ActiveForm;
+            Form active = Form.ActiveForm ?? Application.OpenForms.Cast<Form>().FirstOrDefault(form => form != keyboard && form.ContainsFocus);
             if (active != null && active != keyboard) HandleOfWindow = active.Handle;
             TargetWindowFilter filter = new TargetWindowFilter(keyboard);
             Application.AddMessageFilter(filter);
@@ -174,7 +216,8 @@ namespace ControlLibrary2005
             { Keys.Space, " " }, { Keys.Enter, "{ENTER}" }, { Keys.Back, "{BACKSPACE}" }, { Keys.Tab, "{TAB}" },
             { Keys.Left, "{LEFT}" }, { Keys.Up, "{UP}" }, { Keys.Right, "{RIGHT}" }, { Keys.Down, "{DOWN}" },
             { Keys.Divide, "/" }, { Keys.Oemcomma, "," }, { Keys.OemPeriod, "." }, { Keys.OemQuestion, "/" },
-            { Keys.Escape, "{ESC}" }, { Keys.OemMinus, "-" }, { Keys.Multiply, "*" }, { Keys.Add, "{+}" }
+            // * and + go as Shift+8 and Shift+=: Mono's SendKeys types a character's key without Shift.
+            { Keys.Escape, "{ESC}" }, { Keys.OemMinus, "-" }, { Keys.Multiply, "+8" }, { Keys.Add, "+=" }
         };
     }
 

@@ -23,6 +23,11 @@ namespace ControlLibrary2005.CrystalReports
             {
                 components.Dispose();
             }
+            // The property popup is no child control, so it goes with the marker here.
+            if (disposing && popup != null)
+            {
+                popup.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -180,7 +180,7 @@ namespace ControlLibrary2005.Helpers
                 }
                 Select(control);
             }
-            else if (_edges != AnchorStyles.None || !_selectedControls.Contains(control))
+            else if (!_selectedControls.Contains(control) || (_edges != AnchorStyles.None && _selectedControls.Count > 1))
             {
                 // A resize acts on the grabbed control alone.
                 foreach (Control selected in _selectedControls.ToArray())

@@ -105,5 +105,15 @@ namespace ControlLibrary2005.ToolStripCustomItems
             this._tProgressBar.Value = 0;
         }
 
+        /// <summary>The progress bar, kept between exports off the tool strip, goes with the item.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                this._tProgressBar.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
     }
 }

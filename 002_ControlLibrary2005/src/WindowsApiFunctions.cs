@@ -136,7 +136,7 @@ namespace ControlLibrary2005
             if (active != null && active != keyboard) HandleOfWindow = active.Handle;
             TargetWindowFilter filter = new TargetWindowFilter(keyboard);
             Application.AddMessageFilter(filter);
-            keyboard.FormClosed += delegate { Application.RemoveMessageFilter(filter); };
+            keyboard.Disposed += delegate { Application.RemoveMessageFilter(filter); };
         }
 
         private class TargetWindowFilter : IMessageFilter

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ControlLibrary2005.Buttons;
@@ -102,10 +103,21 @@ namespace Tests.ControlLibrary2005
                 Assert.Equal(3, reper.NumarZecimale);
                 Assert.True(reper.Supress);
 
-                // The marker's layout is what a report field is saved from.
+                // The marker's layout is saved as a rapoarte_setari row (as the layout form writes it)
+                // and printed from the field read back: the designer's kind names print as their
+                // kind, sections are found by their name in lower case, and FIELD_INFO allows the decimals.
+                reper.ReportFieldKind = ReportFieldKind.ACTIVEX_EXPRESSION_FIELD;
                 ReportField field = new ReportField(reper, "NotaPlata");
-                Assert.Equal(new object[] { "masa_valoare", "Page_Header", "Masa nr.", 150, 17, true, "1;1;1;1" },
-                    new object[] { field.FieldName, field.SectionName, field.Text, field.Width, field.Height, field.Supress, field.FieldInfo });
+                DataTable setari = new DataTable();
+                foreach (string column in "report_name field_name field_info text text_align text_font height width image x y type supress numar_zecimale field_kind datasource_name datasource section_name section_type custom_format".Split(' '))
+                    setari.Columns.Add(column, column == "image" ? typeof(byte[]) : typeof(object));
+                setari.Rows.Add(field.ReportName, field.FieldName, field.FieldInfo, field.Text, field.ContentAlignment.ToString(), FontConverter.ToString(field.Font),
+                    field.Height, field.Width, field.ImageByte, field.Left, field.Top, field.Type.ToString(), field.Supress, field.NumarZecimale,
+                    field.ReportFieldKind.ToString(), field.DataSourceName, field.DataSource, field.SectionName, "header", field.CustomStringFormat);
+                ReportField read = new ReportField(setari.Rows[0]);
+                Assert.Equal(new object[] { "masa_valoare", "page_header", "Masa nr.", ContentAlignment.MiddleRight, 150, 17, true, 3, true, ReportFieldKind.PARAMETER, ReportFieldType.FIELD },
+                    new object[] { read.FieldName, read.SectionName, read.Text, read.ContentAlignment, read.Width, read.Height, read.Supress, read.NumarZecimale, read.AllowNumarZecimale, read.ReportFieldKind, read.Type });
+                Assert.Equal(FontConverter.ToString(reper.Font), FontConverter.ToString(read.Font));
 
                 Ui.Field<VistaButton>(popup, "vistaButton_Inchide").PerformClick();
                 Application.DoEvents();

@@ -43,6 +43,7 @@ namespace ControlLibrary2005.CrystalReports
             label_Descriere = new Label { AutoSize = true, Font = new Font("Arial", 8.25F, FontStyle.Bold), Margin = new Padding(3, 6, 3, 6) };
             tableLayoutPanel1.Controls.Add(label_Descriere, 0, 0);
             tableLayoutPanel1.SetColumnSpan(label_Descriere, 2);
+            tableLayoutPanel1.RowCount = 1;
 
             textBox_Text = new TextBox { Multiline = true, Height = 40, Dock = DockStyle.Fill };
             textBox_Text.TextChanged += delegate { if (!_loading) _reper.Text = textBox_Text.Text; };

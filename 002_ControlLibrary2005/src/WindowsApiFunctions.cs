@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace ControlLibrary2005
@@ -40,6 +42,11 @@ namespace ControlLibrary2005
 
         public static int SendMessage(IntPtr hWnd, int msg, int wParam, int lParam)
         {
+            if (msg == WM_NCLBUTTONDOWN && wParam == HT_CAPTION && Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                DragWindow(Control.FromHandle(hWnd) as Form);
+                return 0;
+            }
             try
             {
                 return NativeSendMessage(hWnd, msg, wParam, lParam);
@@ -51,6 +58,23 @@ namespace ControlLibrary2005
             catch (EntryPointNotFoundException)
             {
                 return 0;
+            }
+        }
+
+        /// <summary>
+        /// Moves the form with the pointer until the left button goes up, as Windows does after a
+        /// press on a caption.
+        /// </summary>
+        private static void DragWindow(Form form)
+        {
+            if (form == null) return;
+            Point pointer = Control.MousePosition;
+            Point location = form.Location;
+            while (Control.MouseButtons == MouseButtons.Left && !form.IsDisposed)
+            {
+                form.Location = new Point(location.X + Control.MousePosition.X - pointer.X, location.Y + Control.MousePosition.Y - pointer.Y);
+                Application.DoEvents();
+                Thread.Sleep(10);
             }
         }
 

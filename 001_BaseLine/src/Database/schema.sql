@@ -358,6 +358,18 @@ CREATE TABLE display_setari (
   use_only_numbers SMALLINT DEFAULT 0
 );
 
+-- electronic scales on serial ports: a row is what ElectronicScale.LoadData reads; cod_cantar names the
+-- model (an ElectronicScales name) and communication_type its protocol code
+CREATE TABLE cantare_setari (
+  id INTEGER NOT NULL PRIMARY KEY,
+  cod_cantar VARCHAR(30),
+  nume_cantar VARCHAR(50),
+  port_name VARCHAR(20),
+  port_speed INTEGER,
+  timeout INTEGER DEFAULT -1,
+  communication_type VARCHAR(4)
+);
+
 -- printed report layouts; the column order is the one Form_ConfigurareRapoarte adds rows in
 CREATE TABLE rapoarte_setari (
   id INTEGER NOT NULL PRIMARY KEY,

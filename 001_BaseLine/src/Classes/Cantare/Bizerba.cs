@@ -29,7 +29,7 @@ namespace BaseLine.Classes.Cantare
             foreach (string weight in aux)
                 if (weight.Contains("kg"))
                     return weight.Trim().Replace("kg", "").Replace(",", ".");
-            return defaultWeight.ToString("N3");
+            return defaultWeight.ToString("N3", MyCultureInfo);
         }
         
         public Bizerba()
@@ -56,7 +56,7 @@ namespace BaseLine.Classes.Cantare
                 return 0;
 
             string portData= string.Empty;
-            string weight = defaultWeight.ToString("N3");
+            string weight = defaultWeight.ToString("N3", MyCultureInfo);
             string tempData= string.Empty;
             try
             {
@@ -118,11 +118,9 @@ namespace BaseLine.Classes.Cantare
                     portData = SP.ReadLine();
                     SP.Close();
                 }
-                // Continuous replies without a "kg" token fall back to the default weight;
-                // decimal.Parse uses the current culture, so a dot-decimal string may not parse
-                // where the comma is the separator.
+                // Continuous replies without a "kg" token fall back to the default weight.
                 weight = GetWeightFromString(portData, defaultWeight);
-                return decimal.Parse(weight);
+                return decimal.Parse(weight, MyCultureInfo);
             }
             catch (Exception exc)
             {
@@ -224,8 +222,7 @@ namespace BaseLine.Classes.Cantare
             }
             catch { return; }
             decimal tempValue;
-            // Parses with NumberStyles.Any and MyCultureInfo, unlike ReadWeight which uses the
-            // current culture.
+            // Parses with NumberStyles.Any and MyCultureInfo.
             decimal.TryParse(GetWeightFromString(portData,0), System.Globalization.NumberStyles.Any, MyCultureInfo, out tempValue);
             CurrentWeight = tempValue;
         }

@@ -34,7 +34,7 @@ namespace BaseLine.Classes.Cantare
             if (SP == null)
                 return 0;
             string portData = string.Empty;
-            string weight = defaultWeight.ToString("N3");
+            string weight = defaultWeight.ToString("N3", MyCultureInfo);
             string tempData = string.Empty;
             try
             {
@@ -64,7 +64,7 @@ namespace BaseLine.Classes.Cantare
                         if (tempData == "@" || tempData == "t" || tempData == "u")
                         {
                             decimal val = 1;
-                            if (!decimal.TryParse(weight, out val))
+                            if (!decimal.TryParse(weight, System.Globalization.NumberStyles.Number, MyCultureInfo, out val))
                                 ControlLibrary2005.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
 
                             SP.Close();
@@ -96,7 +96,7 @@ namespace BaseLine.Classes.Cantare
                             weight= weightItem;
                         }
                 }
-                return decimal.Parse(weight);
+                return decimal.Parse(weight, MyCultureInfo);
             }
             catch (Exception exc)
             {

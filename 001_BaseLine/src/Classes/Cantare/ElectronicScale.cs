@@ -8,6 +8,7 @@ using System.Globalization;
 using System.IO.Ports;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using ControlLibrary2005.Forms;
 
 namespace BaseLine.Classes.Cantare
@@ -24,6 +25,7 @@ namespace BaseLine.Classes.Cantare
     protected int _timeOut = -1;
 
     protected SerialPort _sp;
+    private volatile Thread _reader;
 
     protected bool _useCommunicationType;
 
@@ -160,6 +162,18 @@ namespace BaseLine.Classes.Cantare
       this.CommunicationType = drSetariCantar["communication_type"].ToString();
     }
 
+    /// <summary>
+    /// The scale of the model that the settings row names in cod_cantar (an ElectronicScales name),
+    /// loaded from the row.
+    /// </summary>
+    public static ElectronicScale Create(DataRow drSetariCantar)
+    {
+      ElectronicScales model = (ElectronicScales)Enum.Parse(typeof(ElectronicScales), drSetariCantar["cod_cantar"].ToString());
+      ElectronicScale scale = (ElectronicScale)Activator.CreateInstance(Type.GetType(typeof(ElectronicScale).Namespace + "." + model));
+      scale.LoadData(drSetariCantar);
+      return scale;
+    }
+
     public string[] ToArray()
     {
       // The order matches the columns read in LoadData: id, code, name, port, speed, timeout,
@@ -208,6 +222,12 @@ namespace BaseLine.Classes.Cantare
         // twice, which would parse each chunk twice.
         _sp.DataReceived -= _sp_DataReceived;
         _sp.DataReceived += _sp_DataReceived;
+        // Mono never raises DataReceived: there a thread hands the waiting data to the same handler.
+        if (Type.GetType("Mono.Runtime") != null && (_reader == null || !_reader.IsAlive))
+        {
+          _reader = new Thread(ReadWhileOpen) { IsBackground = true };
+          _reader.Start();
+        }
       }
       catch (Exception ex)
       {
@@ -233,6 +253,7 @@ namespace BaseLine.Classes.Cantare
       {
         // Detaching before Close stops callbacks on a closing port.
         _sp.DataReceived -= _sp_DataReceived;
+        _reader = null;
         _sp.Close();
       }
       catch (Exception ex)
@@ -242,6 +263,21 @@ namespace BaseLine.Classes.Cantare
       }
 
       return true;
+    }
+
+    private void ReadWhileOpen()
+    {
+      while (_reader == Thread.CurrentThread && _sp.IsOpen)
+      {
+        try
+        {
+          if (_sp.BytesToRead > 0)
+            _sp_DataReceived(_sp, null);
+          else
+            Thread.Sleep(20);
+        }
+        catch (InvalidOperationException) { }
+      }
     }
 
     void _sp_DataReceived(object sender, SerialDataReceivedEventArgs e)

@@ -42,7 +42,7 @@ namespace BaseLine.Classes.Cantare
             if (SP == null)
                 return 0;
             string portData = string.Empty;
-            string weight= defaultWeight.ToString("N3");
+            string weight= defaultWeight.ToString("N3", MyCultureInfo);
             string tempData= string.Empty;
             try
             {
@@ -75,7 +75,7 @@ namespace BaseLine.Classes.Cantare
                             // are parsed, and unparsable text gives 0 with a message.
                             if (tempData == "s")
                             {
-                                if (!decimal.TryParse(weight, out retVal))
+                                if (!decimal.TryParse(weight, System.Globalization.NumberStyles.Number, MyCultureInfo, out retVal))
                                     ControlLibrary2005.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
 
                                 SP.Close();
@@ -83,7 +83,7 @@ namespace BaseLine.Classes.Cantare
                             }
                             if (tempData == "@" || tempData == "t" || tempData == "u")
                             {
-                                if (!decimal.TryParse(weight, out retVal))
+                                if (!decimal.TryParse(weight, System.Globalization.NumberStyles.Number, MyCultureInfo, out retVal))
                                     ControlLibrary2005.Forms.Form_MessageBox.Show("Cantitatea nu a putut fi citita!", System.Drawing.SystemIcons.Error);
 
                                 SP.Close();
@@ -100,7 +100,7 @@ namespace BaseLine.Classes.Cantare
                 }
                 // Reached after timeout or byte 3; with no digits received, parsing the empty text
                 // throws and the catch returns the default weight.
-                return decimal.Parse(weight);
+                return decimal.Parse(weight, MyCultureInfo);
             }
             catch (Exception exc)
             {

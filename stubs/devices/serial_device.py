@@ -10,8 +10,9 @@ The weight, in kg, comes on stdin one line at a time ("1.25"); the device encode
   zeros       Digi_DS_782 continuous (0001): sends "001.250" lines on its own
   kg          Bizerba, GenericScale continuous (0001): sends "1,250kg" lines on its own
   cas         Digi_DS_782, GenericScale CAS (1001): answers ENQ DC1 with STX "S 1.250kg" ETX
-  nci         MettlerToledo NCI: answers "W" CR LF with LF "1.250kg" CR LF "S" CR ETX
+  nci         MettlerToledo NCI: answers "W" CR LF with LF "1.250kg" CR LF "S" (the code stops reading at S)
   display     CustomerDisplay: appends every byte it receives to the record file
+Unlike a real port, the pseudo-terminal keeps the lines sent while the program has the port closed.
 """
 import os
 import select
@@ -38,7 +39,7 @@ def frame():
         return (b"%.3fkg\r\n" % weight).replace(b".", b",")
     if protocol == "cas":
         return b"\x02S %.3fkg\x03" % weight
-    return b"\n%.3fkg\r\nS\r\x03" % weight
+    return b"\n%.3fkg\r\nS" % weight
 
 
 threading.Thread(target=read_weights, daemon=True).start()

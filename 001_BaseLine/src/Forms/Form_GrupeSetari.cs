@@ -136,7 +136,7 @@ namespace BaseLine.Forms
                     try
                     {
                         // An empty or unparsable font string falls back to the global group font.
-                        btn.Font = (Font)FontConverter.FromString(grupa["font"].ToString());
+                        btn.Font = (Font)FontConverter.FromString(grupa["font"].ToString()) ?? ConfigGlobal.GroupUserSettings.Font;
                     }
                     catch
                     {

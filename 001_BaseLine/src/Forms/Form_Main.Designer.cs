@@ -21,6 +21,9 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Iesire = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Ajutor = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Despre = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Nomenclatoare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Grupe = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Tichete = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -28,6 +31,7 @@ namespace BaseLine.Forms
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem_User,
+            this.toolStripMenuItem_Nomenclatoare,
             this.toolStripMenuItem_Ajutor});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -67,6 +71,26 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Despre.Text = "Despre ...";
             this.toolStripMenuItem_Despre.Click += new System.EventHandler(this.toolStripMenuItem_Despre_Click);
             // 
+            // toolStripMenuItem_Nomenclatoare
+            // 
+            this.toolStripMenuItem_Nomenclatoare.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_Grupe,
+            this.toolStripMenuItem_Tichete});
+            this.toolStripMenuItem_Nomenclatoare.Name = "toolStripMenuItem_Nomenclatoare";
+            this.toolStripMenuItem_Nomenclatoare.Text = "Nomenclatoare";
+            // 
+            // toolStripMenuItem_Grupe
+            // 
+            this.toolStripMenuItem_Grupe.Name = "toolStripMenuItem_Grupe";
+            this.toolStripMenuItem_Grupe.Text = "Grupe articole";
+            this.toolStripMenuItem_Grupe.Click += new System.EventHandler(this.toolStripMenuItem_Grupe_Click);
+            // 
+            // toolStripMenuItem_Tichete
+            // 
+            this.toolStripMenuItem_Tichete.Name = "toolStripMenuItem_Tichete";
+            this.toolStripMenuItem_Tichete.Text = "Tichete / bonuri masa";
+            this.toolStripMenuItem_Tichete.Click += new System.EventHandler(this.toolStripMenuItem_Tichete_Click);
+            // 
             // Form_Main
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -90,5 +114,8 @@ namespace BaseLine.Forms
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Iesire;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Ajutor;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Despre;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Nomenclatoare;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Grupe;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Tichete;
     }
 }

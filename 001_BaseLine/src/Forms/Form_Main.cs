@@ -40,6 +40,16 @@ namespace BaseLine.Forms
             }
         }
 
+        private void toolStripMenuItem_Grupe_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Form_Grupe());
+        }
+
+        private void toolStripMenuItem_Tichete_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Form_Tichete());
+        }
+
         private void toolStripMenuItem_Iesire_Click(object sender, EventArgs e)
         {
             Close();

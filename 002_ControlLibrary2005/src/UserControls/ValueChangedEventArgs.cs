@@ -35,6 +35,7 @@ namespace ControlLibrary2005.UserControls
     public enum AMSGridViewOperation
     {
         Add,
-        Delete
+        Delete,
+        Edit
     }
 }

@@ -25,6 +25,11 @@ namespace BaseLine
                 // The log-in below handles a database that can't be reached.
                 ControlLibrary2005.Forms.Form_MessageBox.Show(ex.Message, System.Drawing.SystemIcons.Error);
             }
+            // An installed update leaves u.txt beside the program: its data move into the new schema first.
+            if (System.IO.File.Exists(Application.StartupPath + "\\u.txt"))
+            {
+                new Forms.Form_DataBaseUpdate().ShowDialog();
+            }
             new BaseUserAutentication().LogOff();
             globalShare.firstStart = false;
             if (UserAutentication.AutenticationStatus == AutenticationStatus.LoggedIn)

@@ -64,8 +64,14 @@ namespace BaseLine.Classes
             {
                 return;
             }
-            string connectionString = GetDataConnectionServer().ConnectionString;
-            FbConnection.CreateDatabase(connectionString, 8192, true, false);
+            CreateDatabaseFromSchema(Path.Combine(GetDataDirectory(), "data.fdb"), false);
+        }
+
+        /// <summary>Creates a database of the schema shipped with the program.</summary>
+        private static void CreateDatabaseFromSchema(string path, bool overwrite)
+        {
+            string connectionString = GetDataConnectionLocal(path).ConnectionString;
+            FbConnection.CreateDatabase(connectionString, 8192, true, overwrite);
             string schema;
             using (Stream stream = typeof(globalShare).Assembly.GetManifestResourceStream("BaseLine.Database.schema.sql"))
             using (StreamReader reader = new StreamReader(stream))
@@ -205,7 +211,7 @@ namespace BaseLine.Classes
 
         public static string GetBackupDirectory()
         {
-            return GetDirectory("Backup");
+            return GetServerDirectory("Backup");
         }
 
         public static string GetSettingsDirectory()
@@ -220,7 +226,7 @@ namespace BaseLine.Classes
 
         public static string GetClonaDirectory()
         {
-            return GetDirectory("Clona");
+            return CreateClona();
         }
 
         public static string GetHelpNamespace()

@@ -192,7 +192,7 @@ namespace BaseLine.Forms
                 // Example name: data_05.03.2024_14.07.09.upd in the backup directory. Two runs in
                 // the same second would produce the same name.
                 string file_destinatie = globalShare.GetBackupDirectory() +
-                    "\\data_" + System.DateTime.Now.ToString("dd.MM.yyyy") + "_" + System.DateTime.Now.ToString("HH.mm.ss")
+                    Path.DirectorySeparatorChar + "data_" + System.DateTime.Now.ToString("dd.MM.yyyy") + "_" + System.DateTime.Now.ToString("HH.mm.ss")
                     + "." + extensieFisier;
 
                 FileInfo fiProd = new FileInfo(Path.GetFullPath(globalShare.GetDataDirectory() + "\\data.fdb"));
@@ -205,7 +205,7 @@ namespace BaseLine.Forms
 
                 fbBackup.BackupFiles.Add(fb);
                 fbBackup.Verbose = true;
-                fbBackup.ServiceOutput += new ServiceOutputEventHandler(fbBackup_ServiceOutput);
+                fbBackup.ServiceOutput += fbBackup_ServiceOutput;
                 fbBackup.Execute();
 
                 return true;
@@ -485,10 +485,10 @@ namespace BaseLine.Forms
 
             try
             {
-                // Dots are dropped before parsing, so a version "1.2.3" compares as 123. A version
-                // without digits, or one too long for int, throws and only shows a message box.
-                if (int.Parse(versiuneInitialaProgram.Replace(".", "")) <= 1045966 && globalShare.Product == PRODUCT.PubLine ||
-                    int.Parse(versiuneInitialaProgram.Replace(".", "")) <= 1043610 && globalShare.Product == PRODUCT.FacturaPlus)
+                // Versions are compared part by part. One that does not parse throws and only shows
+                // a message box.
+                if (new Version(versiuneInitialaProgram) <= new Version("1.0.4596.6") && globalShare.Product == PRODUCT.PubLine ||
+                    new Version(versiuneInitialaProgram) <= new Version("1.0.4361.0") && globalShare.Product == PRODUCT.FacturaPlus)
                 {
                     CommonFunctions.OpenConnection(cmd.Connection);
                     cmd.CommandText = "UPDATE config SET serie_bonuri=serie_facturi";

@@ -21,6 +21,9 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Iesire = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Ajutor = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Despre = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_BazaDeDate = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_SalvareRestaurare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_DataBaseUpdate = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -28,6 +31,7 @@ namespace BaseLine.Forms
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem_User,
+            this.toolStripMenuItem_BazaDeDate,
             this.toolStripMenuItem_Ajutor});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -67,6 +71,26 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Despre.Text = "Despre ...";
             this.toolStripMenuItem_Despre.Click += new System.EventHandler(this.toolStripMenuItem_Despre_Click);
             // 
+            // toolStripMenuItem_BazaDeDate
+            // 
+            this.toolStripMenuItem_BazaDeDate.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_SalvareRestaurare,
+            this.toolStripMenuItem_DataBaseUpdate});
+            this.toolStripMenuItem_BazaDeDate.Name = "toolStripMenuItem_BazaDeDate";
+            this.toolStripMenuItem_BazaDeDate.Text = "Baza de date";
+            // 
+            // toolStripMenuItem_SalvareRestaurare
+            // 
+            this.toolStripMenuItem_SalvareRestaurare.Name = "toolStripMenuItem_SalvareRestaurare";
+            this.toolStripMenuItem_SalvareRestaurare.Text = "Administrare baza de date";
+            this.toolStripMenuItem_SalvareRestaurare.Click += new System.EventHandler(this.toolStripMenuItem_SalvareRestaurare_Click);
+            // 
+            // toolStripMenuItem_DataBaseUpdate
+            // 
+            this.toolStripMenuItem_DataBaseUpdate.Name = "toolStripMenuItem_DataBaseUpdate";
+            this.toolStripMenuItem_DataBaseUpdate.Text = "Actualizare baza de date";
+            this.toolStripMenuItem_DataBaseUpdate.Click += new System.EventHandler(this.toolStripMenuItem_DataBaseUpdate_Click);
+            // 
             // Form_Main
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -90,5 +114,8 @@ namespace BaseLine.Forms
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Iesire;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Ajutor;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Despre;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_BazaDeDate;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_SalvareRestaurare;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_DataBaseUpdate;
     }
 }

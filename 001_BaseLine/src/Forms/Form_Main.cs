@@ -40,6 +40,22 @@ namespace BaseLine.Forms
             }
         }
 
+        private void toolStripMenuItem_SalvareRestaurare_Click(object sender, EventArgs e)
+        {
+            using (Form_SalvareRestaurare form = new Form_SalvareRestaurare())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        private void toolStripMenuItem_DataBaseUpdate_Click(object sender, EventArgs e)
+        {
+            using (Form_DataBaseUpdate form = new Form_DataBaseUpdate())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
         private void toolStripMenuItem_Iesire_Click(object sender, EventArgs e)
         {
             Close();

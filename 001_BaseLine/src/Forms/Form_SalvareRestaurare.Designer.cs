@@ -536,12 +536,6 @@ namespace BaseLine.Forms
             this.dataGridViewScrollBarHelperColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.dataGridViewScrollBarHelperColumn1.Width = 17;
             // 
-            // bs_Arhive
-            // 
-            this.bs_Arhive.DataMember = "Arhive";
-            this.bs_Arhive.DataSource = this.ds;
-            this.bs_Arhive.Sort = "data asc";
-            // 
             // ds
             // 
             this.ds.DataSetName = "ds";
@@ -673,6 +667,12 @@ namespace BaseLine.Forms
             ((System.ComponentModel.ISupportInitialize)(this.bs_Arhive)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ds)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Arhive)).EndInit();
+            // 
+            // bs_Arhive: bound once its table is initialised (Mono resolves DataMember and Sort at once)
+            // 
+            this.bs_Arhive.DataMember = "Arhive";
+            this.bs_Arhive.DataSource = this.ds;
+            this.bs_Arhive.Sort = "data asc";
             this.ResumeLayout(false);
 
         }

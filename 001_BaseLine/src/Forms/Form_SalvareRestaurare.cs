@@ -102,7 +102,7 @@ namespace BaseLine.Forms
                 FbBackup fbBackup = new FbBackup();
                 // The archive name is built as data_dd.MM.yyyy_HH.mm.ss.ext, e.g.
                 // data_05.03.2024_14.30.12.bkp.
-                FbBackupFile backupFile = new FbBackupFile(globalShare.GetBackupDirectory() + "\\data_" + DateTime.Now.ToString("dd.MM.yyyy") + "_" + DateTime.Now.ToString("HH.mm.ss") + "." + extensieFisier, int.Parse(new FileInfo(Path.GetFullPath(globalShare.GetDataDirectory() + "\\data.fdb")).Length.ToString()));
+                FbBackupFile backupFile = new FbBackupFile(globalShare.GetBackupDirectory() + Path.DirectorySeparatorChar + "data_" + DateTime.Now.ToString("dd.MM.yyyy") + "_" + DateTime.Now.ToString("HH.mm.ss") + "." + extensieFisier, int.Parse(new FileInfo(Path.GetFullPath(globalShare.GetDataDirectory() + "\\data.fdb")).Length.ToString()));
 
                 fbBackup.ConnectionString = globalShare.GetDataConnectionServer().ConnectionString;
                 fbBackup.BackupFiles.Add(backupFile);
@@ -199,12 +199,12 @@ namespace BaseLine.Forms
                 separatedFileName = Path.GetFileNameWithoutExtension(fileInfo.Name).Split('_');
                 try
                 {
-                    // Only names with exactly four underscore-separated parts are parsed, from
-                    // parts 2 and 3, e.g. "a_b_05.03.2024_14.30.12" gives "05.03.2024 14:30:12".
+                    // The last two underscore-separated parts give the date, e.g.
+                    // "data_05.03.2024_14.30.12" gives 05.03.2024 14:30:12.
                     // Any other name, or a failed parse, falls back to the file's creation time.
-                    if (separatedFileName.Length == 4)
+                    if (separatedFileName.Length >= 3)
                     {
-                        date = DateTime.Parse(separatedFileName[2] + " " + separatedFileName[3].Replace('.', ':'));
+                        date = DateTime.ParseExact(separatedFileName[separatedFileName.Length - 2] + " " + separatedFileName[separatedFileName.Length - 1], "dd.MM.yyyy HH.mm.ss", System.Globalization.CultureInfo.InvariantCulture);
                     }
                     else
                     {
@@ -227,9 +227,9 @@ namespace BaseLine.Forms
                 separatedFileName = Path.GetFileNameWithoutExtension(fileInfo.Name).Split('_');
                 try
                 {
-                    if (separatedFileName.Length == 4)
+                    if (separatedFileName.Length >= 3)
                     {
-                        date = DateTime.Parse(separatedFileName[2] + " " + separatedFileName[3].Replace('.', ':'));
+                        date = DateTime.ParseExact(separatedFileName[separatedFileName.Length - 2] + " " + separatedFileName[separatedFileName.Length - 1], "dd.MM.yyyy HH.mm.ss", System.Globalization.CultureInfo.InvariantCulture);
                     }
                     else
                     {
@@ -249,9 +249,9 @@ namespace BaseLine.Forms
                 separatedFileName = Path.GetFileNameWithoutExtension(fileInfo.Name).Split('_');
                 try
                 {
-                    if (separatedFileName.Length == 4)
+                    if (separatedFileName.Length >= 3)
                     {
-                        date = DateTime.Parse(separatedFileName[2] + " " + separatedFileName[3].Replace('.', ':'));
+                        date = DateTime.ParseExact(separatedFileName[separatedFileName.Length - 2] + " " + separatedFileName[separatedFileName.Length - 1], "dd.MM.yyyy HH.mm.ss", System.Globalization.CultureInfo.InvariantCulture);
                     }
                     else
                     {
@@ -371,9 +371,9 @@ namespace BaseLine.Forms
                 string[] separatedFileName = Path.GetFileNameWithoutExtension(oFDialog.FileName).Split('_');
                 try
                 {
-                    if (separatedFileName.Length == 4)
+                    if (separatedFileName.Length >= 3)
                     {
-                        date = DateTime.Parse(separatedFileName[2] + " " + separatedFileName[3].Replace('.', ':'));
+                        date = DateTime.ParseExact(separatedFileName[separatedFileName.Length - 2] + " " + separatedFileName[separatedFileName.Length - 1], "dd.MM.yyyy HH.mm.ss", System.Globalization.CultureInfo.InvariantCulture);
                     }
                     else
                     {

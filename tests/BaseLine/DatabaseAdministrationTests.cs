@@ -124,6 +124,26 @@ namespace Tests.BaseLine
         }
 
         [Fact]
+        public void RestoringAnArchiveOfAnOlderVersionOffersTheUpdate()
+        {
+            TestDatabase.Execute("UPDATE config SET versiune = '0.9.0.0'");
+            BackUp();
+
+            LogInAsAdmin();
+            AcceptUpdate();
+            Ui.WhenShown<Form_SalvareRestaurare>(form =>
+            {
+                ShowArchives(form);
+                Ui.WhenShown<MessageBoxForm>(box => Controls.Field<VistaButton>(box, "vistaButton_Accept").PerformClick());
+                Controls.Field<VistaButton>(form, "btn_RestaureazaArhivaSelectata").PerformClick();
+            });
+            OpenFromMenu("toolStripMenuItem_SalvareRestaurare");
+
+            Assert.Equal(globalShare.VersiuneProgram.ToString(), TestDatabase.Execute("SELECT versiune FROM config"));
+            Assert.Single(Directory.GetFiles(globalShare.GetBackupDirectory(), "data_*.upd"));
+        }
+
+        [Fact]
         public void OptimiseTheIndexStatistics()
         {
             for (int id = 1; id <= 4; id++)

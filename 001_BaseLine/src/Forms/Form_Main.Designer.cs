@@ -24,6 +24,9 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Nomenclatoare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Grupe = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Tichete = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_BazaDeDate = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_SalvareRestaurare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_DataBaseUpdate = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -32,6 +35,7 @@ namespace BaseLine.Forms
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem_User,
             this.toolStripMenuItem_Nomenclatoare,
+            this.toolStripMenuItem_BazaDeDate,
             this.toolStripMenuItem_Ajutor});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -91,6 +95,26 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Tichete.Text = "Tichete / bonuri masa";
             this.toolStripMenuItem_Tichete.Click += new System.EventHandler(this.toolStripMenuItem_Tichete_Click);
             // 
+            // toolStripMenuItem_BazaDeDate
+            // 
+            this.toolStripMenuItem_BazaDeDate.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_SalvareRestaurare,
+            this.toolStripMenuItem_DataBaseUpdate});
+            this.toolStripMenuItem_BazaDeDate.Name = "toolStripMenuItem_BazaDeDate";
+            this.toolStripMenuItem_BazaDeDate.Text = "Baza de date";
+            // 
+            // toolStripMenuItem_SalvareRestaurare
+            // 
+            this.toolStripMenuItem_SalvareRestaurare.Name = "toolStripMenuItem_SalvareRestaurare";
+            this.toolStripMenuItem_SalvareRestaurare.Text = "Administrare baza de date";
+            this.toolStripMenuItem_SalvareRestaurare.Click += new System.EventHandler(this.toolStripMenuItem_SalvareRestaurare_Click);
+            // 
+            // toolStripMenuItem_DataBaseUpdate
+            // 
+            this.toolStripMenuItem_DataBaseUpdate.Name = "toolStripMenuItem_DataBaseUpdate";
+            this.toolStripMenuItem_DataBaseUpdate.Text = "Actualizare baza de date";
+            this.toolStripMenuItem_DataBaseUpdate.Click += new System.EventHandler(this.toolStripMenuItem_DataBaseUpdate_Click);
+            // 
             // Form_Main
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -117,5 +141,8 @@ namespace BaseLine.Forms
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Nomenclatoare;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Grupe;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Tichete;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_BazaDeDate;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_SalvareRestaurare;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_DataBaseUpdate;
     }
 }

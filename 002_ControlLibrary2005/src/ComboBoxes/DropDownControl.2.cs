@@ -10,6 +10,7 @@ using ControlLibrary2005.ToolStripCustomItems;
 namespace ControlLibrary2005.ComboBoxes
 {
     [ToolboxItem(false)]
+    [TypeConverter(typeof(ExpandableObjectConverter))]
     public partial class DropDownControl : UserControl
     {
         private Boolean loading;
@@ -20,6 +21,9 @@ namespace ControlLibrary2005.ComboBoxes
             InitializeComponent();
 
             _parentComboBox = parentComboBox;
+            // The 2-pixel margin and padding frame the popup's content.
+            this.Margin = new Padding(2);
+            this.Padding = new Padding(2);
             
             MinimumSize = new Size(10, 10);
             // Uses the designer size, so 241x212 allows up to 723x636.

@@ -10,7 +10,7 @@ namespace ControlLibrary2005.ComboBoxes
     /// Combo box that opens a multi-line rich text editor instead of a list. The box and the editor
     /// copy each other's text, and _changingText stops the copying from bouncing back and forth.
     /// </summary>
-    public class DropDownTextBox : ComboBox
+    public partial class DropDownTextBox : ComboBox
     {
         #region Global Variables
         internal DropDownControlTextBox _dropDownControl;
@@ -105,9 +105,10 @@ namespace ControlLibrary2005.ComboBoxes
             switch (e.KeyCode)
             {
                 case Keys.Escape:
-                    // Escape first restores the editor from the box and then closes. Each write to
-                    // the editor is copied back to the box through richTextBox_TextChanged.
-                    _dropDownControl.richTextBox.Text = Text;
+                    // Escape first restores the editor to the text the box had when the popup
+                    // opened and then closes. Each write to the editor is copied back to the box
+                    // through richTextBox_TextChanged, so the box reverts too.
+                    _dropDownControl.richTextBox.Text = _textBeforePopup;
                     _popup.Close(ToolStripDropDownCloseReason.ItemClicked);
                     break;
             }
@@ -264,6 +265,7 @@ namespace ControlLibrary2005.ComboBoxes
             // The caret position is saved before the popup opens and is applied to the editor
             // after the text is copied. A position the editor rejects is ignored.
             int selectStart = SelectionStart;
+            _textBeforePopup = Text;
 
             _popup.Show(this);
 
@@ -291,6 +293,7 @@ namespace ControlLibrary2005.ComboBoxes
         }
 
         private bool firstTimeShowing = true;
+        private string _textBeforePopup;
         /// <summary>
         /// This starts true, so the first OnTextChanged after construction clears it instead of
         /// opening the popup.

@@ -14,7 +14,7 @@ namespace ControlLibrary2005.ComboBoxes
     /// ComboBox otherwise.
     /// </summary>
     [Serializable]
-    public class MultiColumnComboboxEx : ComboBox
+    public partial class MultiColumnComboboxEx : ComboBox
     {
         #region Members
 
@@ -39,8 +39,8 @@ namespace ControlLibrary2005.ComboBoxes
 
         /// <summary>
         /// Set during the text search so that the position move the search causes does not
-        /// overwrite what the user is typing. BS_PositionChanged clears it after skipping one
-        /// event.
+        /// overwrite what the user is typing. BS_PositionChanged skips every event raised while
+        /// it is set (Mono raises two for each filter).
         /// </summary>
         private bool changingPosition;
 
@@ -258,14 +258,13 @@ namespace ControlLibrary2005.ComboBoxes
         }
 
         /// <summary>
-        /// The first event after a search-driven move is skipped. In an editable combo with the
+        /// The events of a search-driven move are skipped. In an editable combo with the
         /// popup open, the text is left as typed. In DropDownList the text always follows the row.
         /// </summary>
         internal void BS_PositionChanged(object sender, EventArgs e)
         {
             if (changingPosition == true)
             {
-                changingPosition = false;
                 return;
             }
             if (DroppedDown == false || DropDownStyle == ComboBoxStyle.DropDownList)

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ControlLibrary2005.TextBoxes;
 
 namespace ControlLibrary2005.Datagrids
 {
@@ -18,9 +19,9 @@ namespace ControlLibrary2005.Datagrids
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            ExtendedDataGridView.InitializeTextBoxCell(DataGridView, () => base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle));
 
-            DateEditingControl editingControl = this.DataGridView.EditingControl as DateEditingControl;
+            DateTimeTextBox editingControl = this.DataGridView.EditingControl as DateTimeTextBox;
 
             if (initialFormattedValue != null && initialFormattedValue.ToString() != string.Empty)
             {
@@ -56,7 +57,7 @@ namespace ControlLibrary2005.Datagrids
         {
             get
             {
-                return typeof(DateEditingControl);
+                return typeof(DateTimeTextBox);
             }
         }
 
@@ -79,7 +80,7 @@ namespace ControlLibrary2005.Datagrids
 
         public override void DetachEditingControl()
         {
-            DateEditingControl dateEditingControl = (DateEditingControl)this.DataGridView.EditingControl;
+            DateTimeTextBox dateEditingControl = (DateTimeTextBox)this.DataGridView.EditingControl;
             dateEditingControl.UpdateValue();
 
             // Only a change between two non-null dates is written here. A cleared editor is

@@ -14,7 +14,7 @@ namespace ControlLibrary2005.Datagrids
         public DataGridViewMultiColumnComboboxCell() : base() { }
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            ExtendedDataGridView.InitializeTextBoxCell(DataGridView, () => base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle));
 
             // The grid shares one editing control. Its list and settings are rebuilt only when it
             // last served a different column.
@@ -116,6 +116,20 @@ namespace ControlLibrary2005.Datagrids
             {
                 return string.Empty;
             }
+        }
+
+        /// <summary>
+        /// The editing control writes the chosen key into the cell itself when it is validated, so
+        /// the text it shows is not parsed back into the value (Mono's grid parses it at every
+        /// EndEdit).
+        /// </summary>
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            if (DataGridView != null && DataGridView.EditingControl is MultiColumnComboboxEditingControl)
+            {
+                return Value;
+            }
+            return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
 
         protected override object GetValue(int rowIndex)

@@ -2,13 +2,14 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Timers;
+using ControlLibrary2005.ComboBoxes;
 
 namespace ControlLibrary2005.Datagrids
 {
   #region DataGridViewTextBoxCellEx
 
   /// <summary>
-  /// Text cell edited with DataGridViewTextBoxColumnExEditingControl, which can open a popup as
+  /// Text cell edited with DropDownTextBox, which can open a popup as
   /// soon as editing starts.
   /// </summary>
   public class DataGridViewTextBoxCellEx :
@@ -36,16 +37,16 @@ namespace ControlLibrary2005.Datagrids
         object initialFormattedValue,
         DataGridViewCellStyle dataGridViewCellStyle)
     {
-      base.InitializeEditingControl(
+      ExtendedDataGridView.InitializeTextBoxCell(DataGridView, () => base.InitializeEditingControl(
           rowIndex,
           initialFormattedValue,
           dataGridViewCellStyle
-      );
+      ));
 
       // EditType makes the grid create this control type for the cell.
-      DataGridViewTextBoxColumnExEditingControl ctl =
+      DropDownTextBox ctl =
           this.DataGridView.EditingControl as
-          DataGridViewTextBoxColumnExEditingControl;
+          DropDownTextBox;
       column = (DataGridViewTextBoxColumnEx)this.DataGridView.
           Columns[this.ColumnIndex];
       // The flag is raised only around this one assignment of the cell value.
@@ -74,9 +75,9 @@ namespace ControlLibrary2005.Datagrids
           isFirstDisplayedColumn, isFirstDisplayedRow
       );
 
-      DataGridViewTextBoxColumnExEditingControl ctl =
+      DropDownTextBox ctl =
           this.DataGridView.EditingControl as
-          DataGridViewTextBoxColumnExEditingControl;
+          DropDownTextBox;
 
       // Looked up again if positioning runs before InitializeEditingControl has set it.
       if (column == null)
@@ -100,7 +101,7 @@ namespace ControlLibrary2005.Datagrids
 
     public override Type EditType
     {
-      get { return typeof(DataGridViewTextBoxColumnExEditingControl); }
+      get { return typeof(DropDownTextBox); }
     }
 
     bool _dropDownOnEnter;

@@ -126,9 +126,10 @@ namespace ControlLibrary2005.Datagrids
             set
             {
                 // Only strings are applied, and they are applied as a SelectedValue key. Other
-                // types are ignored.
+                // types, and the text already selected (which Mono's grid hands back when editing
+                // starts), are ignored.
                 string IndexString = value as string;
-                if (IndexString != null)
+                if (IndexString != null && IndexString != SelectedText)
                 {
                     SelectedValue = IndexString;
                 }

@@ -5,7 +5,7 @@ using System.ComponentModel;
 
 namespace ControlLibrary2005.TextBoxes
 {
-    public class DateTimeTextBox : System.Windows.Forms.TextBox
+    public partial class DateTimeTextBox : System.Windows.Forms.TextBox
     {
         /// <summary> 
         /// Required designer variable.

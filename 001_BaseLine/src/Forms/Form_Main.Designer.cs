@@ -23,6 +23,12 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Despre = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Vanzari = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_SituatieVanzari = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Nomenclatoare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Grupe = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Tichete = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_BazaDeDate = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_SalvareRestaurare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_DataBaseUpdate = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -31,6 +37,8 @@ namespace BaseLine.Forms
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem_User,
             this.toolStripMenuItem_Vanzari,
+            this.toolStripMenuItem_Nomenclatoare,
+            this.toolStripMenuItem_BazaDeDate,
             this.toolStripMenuItem_Ajutor});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -83,6 +91,46 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_SituatieVanzari.Text = "Situatie vanzari";
             this.toolStripMenuItem_SituatieVanzari.Click += new System.EventHandler(this.toolStripMenuItem_SituatieVanzari_Click);
             // 
+            // toolStripMenuItem_Nomenclatoare
+            // 
+            this.toolStripMenuItem_Nomenclatoare.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_Grupe,
+            this.toolStripMenuItem_Tichete});
+            this.toolStripMenuItem_Nomenclatoare.Name = "toolStripMenuItem_Nomenclatoare";
+            this.toolStripMenuItem_Nomenclatoare.Text = "Nomenclatoare";
+            // 
+            // toolStripMenuItem_Grupe
+            // 
+            this.toolStripMenuItem_Grupe.Name = "toolStripMenuItem_Grupe";
+            this.toolStripMenuItem_Grupe.Text = "Grupe articole";
+            this.toolStripMenuItem_Grupe.Click += new System.EventHandler(this.toolStripMenuItem_Grupe_Click);
+            // 
+            // toolStripMenuItem_Tichete
+            // 
+            this.toolStripMenuItem_Tichete.Name = "toolStripMenuItem_Tichete";
+            this.toolStripMenuItem_Tichete.Text = "Tichete / bonuri masa";
+            this.toolStripMenuItem_Tichete.Click += new System.EventHandler(this.toolStripMenuItem_Tichete_Click);
+            // 
+            // toolStripMenuItem_BazaDeDate
+            // 
+            this.toolStripMenuItem_BazaDeDate.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_SalvareRestaurare,
+            this.toolStripMenuItem_DataBaseUpdate});
+            this.toolStripMenuItem_BazaDeDate.Name = "toolStripMenuItem_BazaDeDate";
+            this.toolStripMenuItem_BazaDeDate.Text = "Baza de date";
+            // 
+            // toolStripMenuItem_SalvareRestaurare
+            // 
+            this.toolStripMenuItem_SalvareRestaurare.Name = "toolStripMenuItem_SalvareRestaurare";
+            this.toolStripMenuItem_SalvareRestaurare.Text = "Administrare baza de date";
+            this.toolStripMenuItem_SalvareRestaurare.Click += new System.EventHandler(this.toolStripMenuItem_SalvareRestaurare_Click);
+            // 
+            // toolStripMenuItem_DataBaseUpdate
+            // 
+            this.toolStripMenuItem_DataBaseUpdate.Name = "toolStripMenuItem_DataBaseUpdate";
+            this.toolStripMenuItem_DataBaseUpdate.Text = "Actualizare baza de date";
+            this.toolStripMenuItem_DataBaseUpdate.Click += new System.EventHandler(this.toolStripMenuItem_DataBaseUpdate_Click);
+            // 
             // Form_Main
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -108,5 +156,11 @@ namespace BaseLine.Forms
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Despre;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Vanzari;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_SituatieVanzari;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Nomenclatoare;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Grupe;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Tichete;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_BazaDeDate;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_SalvareRestaurare;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_DataBaseUpdate;
     }
 }

@@ -2,8 +2,10 @@
 // no package registry serves and that does not run under Mono. It holds only the members this code
 // calls: a report's parameter definitions and its sections and objects, which the library's
 // CrystalReports.Functions lays out, and the viewer control the report layout form places. It loads
-// no .rpt file and renders nothing: the program prints its custom reports through PrintDocument.
+// no .rpt file and renders no layout: the program prints its custom reports through PrintDocument,
+// and a viewer given a report with a data source lists that data as a plain table.
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 
 namespace CrystalDecisions.Shared
@@ -46,6 +48,14 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             get { return _reportDefinition; }
         }
+
+        /// <summary>The rows the report shows.</summary>
+        public void SetDataSource(DataTable dataTable)
+        {
+            DataSource = dataTable;
+        }
+
+        internal DataTable DataSource { get; private set; }
     }
 
     public class DataDefinition
@@ -164,9 +174,13 @@ namespace CrystalDecisions.Windows.Forms
         ParameterPanel
     }
 
-    /// <summary>An empty panel where the report would show; the settings are kept, nothing is drawn.</summary>
+    /// <summary>
+    /// The panel where the report shows: the settings are kept, and a report's data source is listed
+    /// in a read-only grid instead of its layout.
+    /// </summary>
     public class CrystalReportViewer : Control
     {
+        private object _reportSource;
         public CrystalReportViewer()
         {
             ActiveViewIndex = -1;
@@ -185,5 +199,20 @@ namespace CrystalDecisions.Windows.Forms
         public bool ShowRefreshButton { get; set; }
         public ToolPanelViewType ToolPanelView { get; set; }
         public int ToolPanelWidth { get; set; }
+
+        public object ReportSource
+        {
+            get { return _reportSource; }
+            set
+            {
+                _reportSource = value;
+                Controls.Clear();
+                CrystalDecisions.CrystalReports.Engine.ReportClass report = value as CrystalDecisions.CrystalReports.Engine.ReportClass;
+                if (report != null && report.DataSource != null)
+                {
+                    Controls.Add(new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, DataSource = report.DataSource });
+                }
+            }
+        }
     }
 }

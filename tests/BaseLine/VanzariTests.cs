@@ -13,7 +13,7 @@ using Controls = Tests.ControlLibrary2005.Ui;
 namespace Tests.BaseLine
 {
     /// <summary>Situatie vanzari, opened from the main menu on orders entered in the database.</summary>
-    public class VanzariTests
+    public class VanzariTests : IDisposable
     {
         private static readonly DateTime azi = DateTime.Today.AddHours(12);
 
@@ -26,6 +26,12 @@ namespace Tests.BaseLine
             TestDatabase.Execute("INSERT INTO ospatari(cod, username, nume, parola, cnp, buletin, politie, tip) VALUES(6, 'ana', 'Ana', '', '', '', '', 2)");
             TestDatabase.Execute("INSERT INTO clienti(cod, denumire, cod_fiscal, reg_com, analitic) VALUES('C1', 'Alfa SRL', 'RO1', '', '4111.1')");
             TestDatabase.Execute("INSERT INTO clienti(cod, denumire, cod_fiscal, reg_com, analitic) VALUES('C2', 'Beta SRL', 'RO2', '', '4111.2')");
+        }
+
+        /// <summary>Closes the main window with the windows opened in it.</summary>
+        public void Dispose()
+        {
+            globalShare.MainForm.Dispose();
         }
 
         /// <summary>An order with one line per article: (name, quantity, price).</summary>
@@ -56,14 +62,15 @@ namespace Tests.BaseLine
             return Controls.Field<T>(form, name);
         }
 
-        private static DataRowView[] Rows(Form form, string grid)
+        /// <summary>The texts a grid shows in a column.</summary>
+        private static string[] Shown(Form form, string grid, string column)
         {
-            return Find<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => (DataRowView)r.DataBoundItem).ToArray();
+            return Find<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].FormattedValue.ToString()).ToArray();
         }
 
         private static int[] ListedOrders(Form form)
         {
-            return Rows(form, "extendedDataGridView_Comenzi").Select(r => (int)r["ID"]).ToArray();
+            return Shown(form, "extendedDataGridView_Comenzi", "nRCOMANDADataGridViewTextBoxColumn").Select(int.Parse).ToArray();
         }
 
         /// <summary>Picks a value in a filter combo as the user commits a choice.</summary>
@@ -85,10 +92,10 @@ namespace Tests.BaseLine
             Form_Vanzari form = OpenFromMenu();
 
             Assert.Equal(new[] { 1, 2, 3 }, ListedOrders(form));
-            Assert.Equal(new[] { "Cafea", "Apa" }, Rows(form, "extendedDataGridView_ComenziDetalii").Select(r => r["DENUMIRE_ARTICOL"].ToString()).ToArray());
+            Assert.Equal(new[] { "Cafea", "Apa" }, Shown(form, "extendedDataGridView_ComenziDetalii", "dENUMIREARTICOLDataGridViewTextBoxColumn"));
             DataGridView comenzi = Find<DataGridView>(form, "extendedDataGridView_Comenzi");
             comenzi.CurrentCell = comenzi[1, 1];
-            Assert.Equal(new[] { "Bere" }, Rows(form, "extendedDataGridView_ComenziDetalii").Select(r => r["DENUMIRE_ARTICOL"].ToString()).ToArray());
+            Assert.Equal(new[] { "Bere" }, Shown(form, "extendedDataGridView_ComenziDetalii", "dENUMIREARTICOLDataGridViewTextBoxColumn"));
 
             Choose(form, "multiColumnComboboxEx_Operator", 5);
             Assert.Equal(new[] { 1, 3 }, ListedOrders(form));
@@ -97,6 +104,23 @@ namespace Tests.BaseLine
             Choose(form, "multiColumnComboboxEx_Operator", -1);
             Choose(form, "multiColumnComboboxEx_FiltruClient", "C2");
             Assert.Equal(new[] { 2 }, ListedOrders(form));
+        }
+
+        [Fact]
+        public void TheReportSumsTheListedOrdersByArticle()
+        {
+            AddOrder(1, 5, "I", "", azi, "Cafea", 2, 5m, "Apa", 1, 4m);
+            AddOrder(2, 5, "I", "", azi, "Cafea", 3, 5m);
+            AddOrder(3, 6, "I", "", azi, "Cafea", 7, 5m);
+            Form_Vanzari form = OpenFromMenu();
+            Choose(form, "multiColumnComboboxEx_Operator", 5);
+
+            Find<ToolStripMenuItem>(form, "toolStripMenuItem_RaportComenziGrupatPeArticole").PerformClick();
+
+            Form raport = form.MdiParent.MdiChildren.Single(f => f.Text == "Raport comenzi cumulat pe articole");
+            DataGridView randuri = (DataGridView)raport.Controls[0].Controls[0];
+            Assert.Equal(new[] { "Apa 1.000 4.00", "Cafea 5.000 25.00" }, randuri.Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells["Articol"].Value + " " + ((decimal)r.Cells["Cantitate"].Value).ToString("F3") + " " + ((decimal)r.Cells["Total"].Value).ToString("F2")).ToArray());
         }
 
         [Fact]
@@ -129,8 +153,8 @@ namespace Tests.BaseLine
 
             Form_Vanzari form = OpenFromMenu();
             Assert.Contains("customTabPage_Cazare", Find<TabControl>(form, "customTabControl1").TabPages.Cast<TabPage>().Select(p => p.Name));
-            Assert.Equal(new[] { "101" }, Rows(form, "extendedDataGridView_CamereRezervari").Select(r => r["COD_CAMERA"].ToString()).ToArray());
-            Assert.Equal(new[] { "Standard" }, Rows(form, "extendedDataGridView_CamereRezervariDetalii").Select(r => r["DENUMIRE_TARIF"].ToString()).ToArray());
+            Assert.Equal(new[] { "101" }, Shown(form, "extendedDataGridView_CamereRezervari", "dENUMIRECAMERADataGridViewTextBoxColumn"));
+            Assert.Equal(new[] { "Standard" }, Shown(form, "extendedDataGridView_CamereRezervariDetalii", "dENUMIRETARIFDataGridViewTextBoxColumn"));
             form.Close();
 
             Settings.Default.EnableHotelModule = false;

@@ -76,6 +76,7 @@ namespace BaseLine.Forms
         {
             CitesteVanzariComenzi();
             CitesteVanzariHotel();
+            LeagaDetaliile();
         }
 
 

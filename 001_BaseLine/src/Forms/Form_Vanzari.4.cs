@@ -6,7 +6,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
+using CrystalDecisions.CrystalReports.Engine;
 using BaseLine.Classes;
+using BaseLine.Datasets;
+using ControlLibrary2005.CrystalReports;
 using ControlLibrary2005.Datagrids;
 using ControlLibrary2005.Forms;
 using ControlLibrary2005.Functions;
@@ -23,6 +26,22 @@ namespace BaseLine.Forms
             FacturaSAGA factura = facturiBindingSource.Current as FacturaSAGA;
             facturiDetaliiBindingSource.DataSource = factura != null ? (object)factura.Articole : typeof(FacturaSAGAArticol);
             extendedDataGridView_IesiriDetalii.DataSource = facturiDetaliiBindingSource;
+        }
+
+        /// <summary>
+        /// Binds the line grids again to their relation's binding source, once the sales are read.
+        /// Mono's grid binds its columns to the properties of the list it holds when bound, and a
+        /// relation's binding source holds an untyped list while its parent has no current row, so
+        /// the lines showed blank.
+        /// </summary>
+        void LeagaDetaliile()
+        {
+            foreach (DataGridView grid in new DataGridView[] { extendedDataGridView_ComenziDetalii, extendedDataGridView_CamereRezervariDetalii })
+            {
+                object sursa = grid.DataSource;
+                grid.DataSource = null;
+                grid.DataSource = sursa;
+            }
         }
 
         /// <summary>
@@ -147,6 +166,38 @@ namespace BaseLine.Forms
             {
                 complexDateTime1.DataSfarsit = complexDateTime1.DataInceput.Date.AddDays(1).AddTicks(-1);
             }
+        }
+
+        /// <summary>
+        /// Tipareste -> Raport comenzi cumulat pe articole: the lines of the orders listed, summed by
+        /// article (cancelled lines left out), in a report window beside this one.
+        /// </summary>
+        private void toolStripMenuItem_RaportComenziGrupatPeArticole_Click(object sender, EventArgs e)
+        {
+            DataTable articole = new DataTable("ComenziCumulatPeArticole");
+            articole.Columns.Add("Cod");
+            articole.Columns.Add("Articol");
+            articole.Columns.Add("Um");
+            articole.Columns.Add("Cantitate", typeof(decimal));
+            articole.Columns.Add("Valoare", typeof(decimal));
+            articole.Columns.Add("Valoare TVA", typeof(decimal));
+            articole.Columns.Add("Total", typeof(decimal));
+            foreach (var articol in from DataRowView comanda in comenziBindingSource.List
+                                    from linie in ((DS_Data.COMENZIRow)comanda.Row).GetCOMENZI_DETALIIRows()
+                                    where linie.ANULAT == 0
+                                    group linie by new { linie.COD_ARTICOL, linie.DENUMIRE_ARTICOL, linie.UM } into linii
+                                    orderby linii.Key.DENUMIRE_ARTICOL
+                                    select linii)
+            {
+                articole.Rows.Add(articol.Key.COD_ARTICOL, articol.Key.DENUMIRE_ARTICOL, articol.Key.UM, articol.Sum(l => l.CANTITATE),
+                    articol.Sum(l => l.VALOARE), articol.Sum(l => l.VALOARE_TVA), articol.Sum(l => l.TOTAL));
+            }
+
+            ReportClass raport = new ReportClass();
+            raport.SetDataSource(articole);
+            Form fereastra = new Form { Text = toolStripMenuItem_RaportComenziGrupatPeArticole.Text, MdiParent = MdiParent, Size = Size };
+            fereastra.Controls.Add(new CrystalReportViewerEx { Dock = DockStyle.Fill, ReportSource = raport });
+            fereastra.Show();
         }
 
         /// <summary>

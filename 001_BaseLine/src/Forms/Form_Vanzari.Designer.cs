@@ -676,7 +676,7 @@ namespace BaseLine.Forms
 			this.toolStrip1.Size = new System.Drawing.Size(126, 37);
 			this.toolStrip1.TabIndex = 19;
 			this.toolStrip1.Text = "toolStrip1";
-			this.toolStrip1.Visible = false;
+			this.toolStrip1.Visible = true;
 			// toolStripDropDownButton1
 			this.toolStripDropDownButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
 			this.toolStripDropDownButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {

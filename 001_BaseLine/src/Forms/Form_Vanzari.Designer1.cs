@@ -718,6 +718,10 @@ namespace BaseLine.Forms
             this.amsControlEx_Comenzi.TabIndex = 1;
             this.amsControlEx_Comenzi.Text = "amsControlEx_Comenzi";
             // 
+            // toolStripMenuItem_RaportComenziGrupatPeArticole
+            // 
+            this.toolStripMenuItem_RaportComenziGrupatPeArticole.Click += new System.EventHandler(this.toolStripMenuItem_RaportComenziGrupatPeArticole_Click);
+            // 
             // facturiDetaliiBindingSource
             // 
             this.facturiDetaliiBindingSource.DataSource = typeof(BaseLine.Classes.FacturaSAGAArticol);

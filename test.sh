@@ -4,6 +4,7 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build BaseLine.sln -v q -nologo
+packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 cd tests/bin/Debug/net48
-cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit* .
+cp "$packages"/xunit.runner.console/2.9.3/tools/net48/xunit* .
 MONO_IOMAP=all xvfb-run -a mono xunit.console.exe Tests.dll -nologo -parallel none -xml ../../../r.xml

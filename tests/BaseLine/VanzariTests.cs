@@ -35,7 +35,7 @@ namespace Tests.BaseLine
         }
 
         /// <summary>An order with one line per article: (name, quantity, price).</summary>
-        private static void AddOrder(int id, int ospatar, string stare, string client, DateTime data, params object[] linii)
+        internal static void AddOrder(int id, int ospatar, string stare, string client, DateTime data, params object[] linii)
         {
             decimal total = 0;
             for (int i = 0; i < linii.Length; i += 3)
@@ -49,7 +49,7 @@ namespace Tests.BaseLine
                 "VALUES(@p0, @p0, 'B', '', @p1, @p2, 0, @p2, @p3, @p4, '', @p5, '', '', 0)", id, data, total, stare, ospatar, client);
         }
 
-        private static Form_Vanzari OpenFromMenu()
+        internal static Form_Vanzari OpenFromMenu()
         {
             Form_Main main = (Form_Main)globalShare.MainForm;
             main.Show();

@@ -16,12 +16,13 @@ namespace BaseLine.Forms
             // table must use the same column names (data_comanda, nr_comanda, id, cod_camera,
             // ...), and any other columns stay hidden.
             this.extendedDataGridView_ComponentaIesire.AutoGenerateColumns = false;
-            // Restaurant and shop invoices list orders, so the reservation columns are hidden.
+            // Restaurant, bar and shop invoices list orders, so the reservation columns are hidden.
             // Hotel invoices list reservations, so the order columns are hidden. Any other origin
             // leaves the grid unbound and empty.
             switch (facturaSaga.ProvenientaFactura)
             {
                 case FacturaSAGA.TipFactura.Restaurant:
+                case FacturaSAGA.TipFactura.Bar:
                     this.Column_IDRezervare.Visible = false;
                     this.Column_DataSosire.Visible = false;
                     this.Column_DataPlecare.Visible = false;

@@ -71,7 +71,7 @@ namespace BaseLine.Forms
             if (e.ColumnIndex == Column_AnaliticSaga.Index)
             {
                 // DBNull also formats as an empty string, so missing values get the label too.
-                if (e.Value.ToString() == string.Empty)
+                if (Convert.ToString(e.Value) == string.Empty)
                 {
                     e.Value = "Nu se transfera";
                 }
@@ -80,7 +80,7 @@ namespace BaseLine.Forms
 
             if (e.ColumnIndex == Column_NDP.Index)
             {
-                if (e.Value.ToString() == string.Empty)
+                if (Convert.ToString(e.Value) == string.Empty)
                 {
                     e.Value = "incasarea nu a fost transferata";
                 }

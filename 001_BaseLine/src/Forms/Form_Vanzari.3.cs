@@ -844,7 +844,7 @@ namespace BaseLine.Forms
 			this.vistaButton_TransferDate.TextGlow.OutLineColor = System.Drawing.Color.DarkGreen;
 			this.vistaButton_TransferDate.TextGlow.OutLinePenWidth = 3F;
 			this.vistaButton_TransferDate.TextGlow.UseTextGlow = true;
-			//this.vistaButton_TransferDate.Click += new System.EventHandler(this.vistaButton_TransferDate_Click);  // Transfer to accounting (issue 9) writes this handler
+			this.vistaButton_TransferDate.Click += new System.EventHandler(this.vistaButton_TransferDate_Click);
 			// 
 			// extendedDataGridView_IesiriDetalii
 			// 

@@ -117,8 +117,8 @@ namespace BaseLine.Forms
 			this.extendedDataGridView_FacturiGenerate.SortExtender = null;
 			this.extendedDataGridView_FacturiGenerate.TabIndex = 0;
 			this.extendedDataGridView_FacturiGenerate.UseScrollBarHelperColumn = true;
-			//this.extendedDataGridView_FacturiGenerate.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.extendedDataGridView_FacturiGenerate_CellContentClick);  // Transfer to accounting (issue 9) writes this handler
-			//this.extendedDataGridView_FacturiGenerate.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.extendedDataGridView_FacturiGenerate_CellFormatting);  // Transfer to accounting (issue 9) writes this handler
+			this.extendedDataGridView_FacturiGenerate.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.extendedDataGridView_FacturiGenerate_CellContentClick);
+			this.extendedDataGridView_FacturiGenerate.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.extendedDataGridView_FacturiGenerate_CellFormatting);
 			// Column_Provenienta
 			this.Column_Provenienta.DataPropertyName = "provenienta";
 			this.Column_Provenienta.HeaderText = "";
@@ -238,7 +238,7 @@ namespace BaseLine.Forms
 			this.amsControlEx1.Size = new System.Drawing.Size(775, 26);
 			this.amsControlEx1.TabIndex = 1;
 			this.amsControlEx1.Text = "amsControlEx1";
-			//this.amsControlEx1.SaveData += new ControlLibrary2005.UserControls.SaveDataEventHandler(this.amsControlEx1_SaveData);  // Transfer to accounting (issue 9) writes this handler
+			this.amsControlEx1.SaveData += new ControlLibrary2005.UserControls.SaveDataEventHandler(this.amsControlEx1_SaveData);
 			
 			this.splitter4.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.splitter4.Location = new System.Drawing.Point(0, 311);

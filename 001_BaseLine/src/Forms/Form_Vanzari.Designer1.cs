@@ -350,6 +350,7 @@ namespace BaseLine.Forms
             tabSelectedColor.Color1 = System.Drawing.SystemColors.ControlLightLight;
             tabSelectedColor.Color2 = System.Drawing.SystemColors.ControlLightLight;
             this.customTabControl1.TabSelectedColor = tabSelectedColor;
+            this.customTabControl1.SelectedIndexChanged += new System.EventHandler(this.customTabControl1_SelectedIndexChanged);
             // 
             // customTabPage_Comenzi
             // 

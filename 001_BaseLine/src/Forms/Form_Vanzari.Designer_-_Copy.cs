@@ -262,12 +262,12 @@ namespace BaseLine.Forms {
             // Mono's BindingSource refuses a sort while its list can't sort (nothing is bound yet);
             // ActualizeazaFacturi binds the documents already ordered by date.
             //this.facturiBindingSource.Sort = "data asc";
-            //this.facturiBindingSource.PositionChanged += new System.EventHandler(this.facturiBindingSource_PositionChanged);  // Transfer to accounting (issue 9) writes this handler
+            this.facturiBindingSource.PositionChanged += new System.EventHandler(this.facturiBindingSource_PositionChanged);
             this.backgroundWorker_GenereazaFacturi.WorkerReportsProgress = true;
             this.backgroundWorker_GenereazaFacturi.WorkerSupportsCancellation = true;
-            //this.backgroundWorker_GenereazaFacturi.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_GenereazaFacturi_DoWork);  // Transfer to accounting (issue 9) writes this handler
-            //this.backgroundWorker_GenereazaFacturi.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_GenereazaFacturi_ProgressChanged);  // Transfer to accounting (issue 9) writes this handler
-            //this.backgroundWorker_GenereazaFacturi.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_GenereazaFacturi_RunWorkerCompleted);  // Transfer to accounting (issue 9) writes this handler
+            this.backgroundWorker_GenereazaFacturi.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_GenereazaFacturi_DoWork);
+            this.backgroundWorker_GenereazaFacturi.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_GenereazaFacturi_ProgressChanged);
+            this.backgroundWorker_GenereazaFacturi.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_GenereazaFacturi_RunWorkerCompleted);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightCyan;

@@ -107,6 +107,23 @@ namespace Tests.BaseLine
         }
 
         [Fact]
+        public void AShopsDocumentsAreShopDocumentsWithTheirPayments()
+        {
+            globalShare.ProductName = "MarketLine";
+            try
+            {
+                List<FacturaSAGA> documente = Documents(OpenOnTwoDays()).Where(f => f.Rezervari.Count == 0).ToList();
+                Assert.Equal(3, documente.Count);
+                Assert.All(documente, f => Assert.Equal(FacturaSAGA.TipFactura.Magazin, f.ProvenientaFactura));
+                Assert.All(documente, f => Assert.Single(f.Incasari));
+            }
+            finally
+            {
+                globalShare.ProductName = PRODUCT.PubLine.ToString();
+            }
+        }
+
+        [Fact]
         public void TheDocumentsOfTwoDaysAreTransferredAndListedAsGenerated()
         {
             Form_Vanzari form = OpenOnTwoDays();

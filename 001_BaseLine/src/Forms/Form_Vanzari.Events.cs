@@ -24,7 +24,7 @@ namespace BaseLine.Forms
         private void ActualizeazaFacturi()
         {
             BaseLine.Classes.FacturaSAGA fsCazare;
-            var targetCtxt = globalShare.ProductName == "PubLine" ? FacturaSAGA.TipFactura.Bar : FacturaSAGA.TipFactura.Hotel;
+            var targetCtxt = globalShare.ProductName == "PubLine" ? FacturaSAGA.TipFactura.Bar : FacturaSAGA.TipFactura.Magazin;
             // configurari generale pentru toata iesirea
             if (BaseLine.Classes.ConfigGlobal.cod_gestiune_implicita != string.Empty)
             {

@@ -10,7 +10,7 @@ namespace BaseLine.Classes
     /// The program's configuration, kept in the single row of the config table; first start
     /// leaves it empty, so the administrator is sent to Form_Configurare.
     /// </summary>
-    public static class ConfigGlobal
+    public static partial class ConfigGlobal
     {
         /// <summary>The config columns that Form_Configurare edits; the flags are 0/1.</summary>
         public static readonly string[] Columns = { "serie_facturi", "serie_bonuri", "cont_incasare_numerar", "cont_incasare_card", "cont_incasare_bonuri", "cont_incasare_altemodalitati", "cont_protocol", "cod_gestiune_implicita", "denumire_gestiune_implicita", "transfera_dupa_dataincasarii", "show_gestiune",

@@ -7,7 +7,6 @@ using BaseLine.Classes;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.CrystalReports;
 using System.Drawing.Printing;
-using BaseLine.Classes.CashRegister;
 
 namespace BaseLine.Forms
 {
@@ -121,19 +120,6 @@ namespace BaseLine.Forms
             // This static flag is reset on close so later report errors open the settings window
             // again.
             Classes.Rapoarte.CustomReport.ShowConfigWindowsOnError = true;
-        }
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

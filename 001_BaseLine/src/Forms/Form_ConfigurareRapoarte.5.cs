@@ -1,27 +1,15 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using BaseLine.Reports;
 using ControlLibrary2005.CrystalReports;
 using System.Drawing.Text;
 using ControlLibrary2005.UserControls;
-using ControlLibrary2005.Controls;
 using System.Drawing.Drawing2D;
 
 
-using ControlLibrary2005.DataGridViews;
 using ControlLibrary2005;
 using ControlLibrary2005.Helpers;
-using ControlLibrary2005.UserForms;
-using ControlLibrary2005.Panels;
-using ControlLibrary2005.DataSources;
-using ControlLibrary2005.TabPages;
-using ControlLibrary2005.Wrappers.UserControls;
-using BaseLine.Reports.Articole;
 using System.Xml.Serialization;
-using ControlLibrary2005.DataTables;
-using StructOp;
-using ControlLibrary2005.MessageBoxWithExtendedButtons;
 namespace BaseLine.Forms
 {
     public partial class Form_ConfigurareRapoarte

@@ -2,11 +2,8 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using BaseLine.Rapoarte;
 using ControlLibrary2005;
-using ControlLibrary2005.Configuratii;
 using ControlLibrary2005.CrystalReports;
-using ControlLibrary2005.CrystalReports.RepereInterne;
 using ControlLibrary2005.Helpers;
 
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using ControlLibrary2005.UserControls.EventArguments;
 using ControlLibrary2005.CrystalReports;
 using ControlLibrary2005.Buttons;
 using ControlLibrary2005.ComboBoxes;
@@ -52,7 +51,6 @@ namespace BaseLine.Forms
 		/// section, splitters for resizing sections, and markers for field positions. None of them
 		/// exist until InitializeComponent runs.
 		/// </summary>
-		private System.ComponentModel.IContainer components;
 		private CustomTabControl customTabControl_Rapoarte;
 		private CustomTabPage customTabPage_NotaDePlata;
 		private Panel panel_NotaFooter;

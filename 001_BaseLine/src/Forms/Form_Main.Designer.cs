@@ -21,6 +21,8 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Iesire = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Ajutor = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Despre = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Rapoarte = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_ConfigurareRapoarte = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -28,6 +30,7 @@ namespace BaseLine.Forms
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem_User,
+            this.toolStripMenuItem_Rapoarte,
             this.toolStripMenuItem_Ajutor});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -67,6 +70,19 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Despre.Text = "Despre ...";
             this.toolStripMenuItem_Despre.Click += new System.EventHandler(this.toolStripMenuItem_Despre_Click);
             // 
+            // toolStripMenuItem_Rapoarte
+            // 
+            this.toolStripMenuItem_Rapoarte.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_ConfigurareRapoarte});
+            this.toolStripMenuItem_Rapoarte.Name = "toolStripMenuItem_Rapoarte";
+            this.toolStripMenuItem_Rapoarte.Text = "Rapoarte";
+            // 
+            // toolStripMenuItem_ConfigurareRapoarte
+            // 
+            this.toolStripMenuItem_ConfigurareRapoarte.Name = "toolStripMenuItem_ConfigurareRapoarte";
+            this.toolStripMenuItem_ConfigurareRapoarte.Text = "Configurare rapoarte";
+            this.toolStripMenuItem_ConfigurareRapoarte.Click += new System.EventHandler(this.toolStripMenuItem_ConfigurareRapoarte_Click);
+            // 
             // Form_Main
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -90,5 +106,7 @@ namespace BaseLine.Forms
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Iesire;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Ajutor;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Despre;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Rapoarte;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_ConfigurareRapoarte;
     }
 }

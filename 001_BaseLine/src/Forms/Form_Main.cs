@@ -40,6 +40,11 @@ namespace BaseLine.Forms
             }
         }
 
+        private void toolStripMenuItem_ConfigurareRapoarte_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Form_ConfigurareRapoarte());
+        }
+
         private void toolStripMenuItem_Iesire_Click(object sender, EventArgs e)
         {
             Close();

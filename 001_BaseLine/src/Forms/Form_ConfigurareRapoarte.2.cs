@@ -185,7 +185,9 @@ namespace BaseLine.Forms {
             // room.
             String[] printers = new String[PrinterSettings.InstalledPrinters.Count];
             List<String> _imprimante = new List<String>();
-            PrinterSettings.InstalledPrinters.CopyTo(printers,0);
+            // Mono's InstalledPrinters.CopyTo throws NotImplementedException: the names are copied
+            // through an array of their own.
+            PrinterSettings.InstalledPrinters.Cast<String>().ToArray().CopyTo(printers,0);
             _imprimante = printers.ToList();
             // An empty first entry lets the user choose no printer.
             _imprimante.Insert(0,"");

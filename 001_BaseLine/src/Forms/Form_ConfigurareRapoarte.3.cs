@@ -363,6 +363,30 @@ namespace BaseLine.Forms
                 rapoarte[_currentReport].DtSetari.Rows[i].Delete();
             }
 
+            // The defaults are the designer's layout, which a new copy of this form holds until it
+            // loads; the rows are then made again from it.
+            using (Form_ConfigurareRapoarte designer = new Form_ConfigurareRapoarte())
+            {
+                Control page = _currentReport == ReportType.Comanda ? customTabPage_ComandaFerma
+                    : _currentReport == ReportType.NotaPlata ? (Control)customTabPage_NotaDePlata : customTabPage_FacturaCustom;
+                foreach (Panel section in page.Controls.OfType<Panel>().Where(p => p.Tag != null))
+                {
+                    section.Height = designer.Controls.Find(section.Name, true)[0].Height;
+                    foreach (Reper reper in section.Controls.OfType<Reper>())
+                    {
+                        Reper original = (Reper)designer.Controls.Find(reper.Name, true)[0];
+                        reper.Bounds = original.Bounds;
+                        reper.Text = original.Text;
+                        reper.Font = original.Font;
+                        reper.Alignment = original.Alignment;
+                        reper.Supress = original.Supress;
+                        reper.NumarZecimale = original.NumarZecimale;
+                        reper.Image = original.Image;
+                        reper.BackgroundImage = original.BackgroundImage;
+                    }
+                }
+            }
+
             ApplySettings(this._currentReport);
         }
 
@@ -378,12 +402,14 @@ namespace BaseLine.Forms
             if (globalShare.Product == PRODUCT.PubLine)
             {
                 SyncronizeSettingsDataTables(ReportType.Comanda);
+                ConfigGlobal.ImprimantaImplicitaComandaFerma = rapoarte[ReportType.Comanda].PrinterName;
                 // File.Delete raises no error when the file does not exist, so this also works on
                 // a first save.
                 System.IO.File.Delete(globalShare.GetDataDirectory() + @"\comanda.rpt");
             }
 
             SyncronizeSettingsDataTables(ReportType.NotaPlata);
+            ConfigGlobal.ImprimantaImplicitaNotaPlata = rapoarte[ReportType.NotaPlata].PrinterName;
             System.IO.File.Delete(globalShare.GetDataDirectory() + @"\nota.rpt");
 
             SyncronizeSettingsDataTables(ReportType.FacturaCustom);

@@ -99,6 +99,9 @@ namespace BaseLine.Forms
             // PrintableArea is in hundredths of an inch, and the value is used as the label offset
             // unchanged. A printable width of 8 inches puts the label at 800.
             lbl_PageMarginRight.Left = (int)pd.DefaultPageSettings.PrintableArea.Width;
+            // Mono leaves the printable area empty: the paper's width then.
+            if (lbl_PageMarginRight.Left == 0)
+                lbl_PageMarginRight.Left = pd.DefaultPageSettings.PaperSize.Width;
         }
         private void btnTiparesteRaport_Click(object sender, EventArgs e)
         {

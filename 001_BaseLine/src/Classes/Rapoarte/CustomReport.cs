@@ -206,6 +206,9 @@ namespace BaseLine.Classes.Rapoarte
         private void InitReportPrintSettings()
         {
             printableArea = _printEventArgs.PageSettings.PrintableArea;            
+            // Mono leaves the printable area empty: there the whole page is printable.
+            if (printableArea.IsEmpty)
+                printableArea = _printEventArgs.PageBounds;
             _printEventArgs.PageSettings.PrinterSettings.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
             _printEventArgs.PageSettings.Margins = _printEventArgs.PageSettings.PrinterSettings.DefaultPageSettings.Margins;
         }
@@ -565,11 +568,11 @@ namespace BaseLine.Classes.Rapoarte
                             return;
                         break;
                     case ReportFieldKind.FUNCTION:
-                        // DataSource is compared with lowercase constants, so function names must
-                        // be stored in lowercase in the settings.
-                        if (rField.DataSource == "PrintDate".ToLower())
+                        // Function names are compared in lower case: the layouts store PrintDate
+                        // and PrintTime.
+                        if (rField.DataSource.ToLower() == "PrintDate".ToLower())
                             rField.Text = DateTime.Now.ToString("dd.MM.yyyy");
-                        if (rField.DataSource == "PrintTime".ToLower())
+                        if (rField.DataSource.ToLower() == "PrintTime".ToLower())
                             rField.Text = DateTime.Now.ToString("HH:mm:ss");
                         break;
                     case ReportFieldKind.LINE:

@@ -7,7 +7,6 @@ using BaseLine.Classes;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.CrystalReports;
 using System.Drawing.Printing;
-using BaseLine.Classes.CashRegister;
 
 namespace BaseLine.Forms
 {
@@ -100,6 +99,9 @@ namespace BaseLine.Forms
             // PrintableArea is in hundredths of an inch, and the value is used as the label offset
             // unchanged. A printable width of 8 inches puts the label at 800.
             lbl_PageMarginRight.Left = (int)pd.DefaultPageSettings.PrintableArea.Width;
+            // Mono leaves the printable area empty: the paper's width then.
+            if (lbl_PageMarginRight.Left == 0)
+                lbl_PageMarginRight.Left = pd.DefaultPageSettings.PaperSize.Width;
         }
         private void btnTiparesteRaport_Click(object sender, EventArgs e)
         {
@@ -121,19 +123,6 @@ namespace BaseLine.Forms
             // This static flag is reset on close so later report errors open the settings window
             // again.
             Classes.Rapoarte.CustomReport.ShowConfigWindowsOnError = true;
-        }
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -29,6 +29,8 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_BazaDeDate = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_SalvareRestaurare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_DataBaseUpdate = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Rapoarte = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_ConfigurareRapoarte = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -39,6 +41,7 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Vanzari,
             this.toolStripMenuItem_Nomenclatoare,
             this.toolStripMenuItem_BazaDeDate,
+            this.toolStripMenuItem_Rapoarte,
             this.toolStripMenuItem_Ajutor});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -131,6 +134,19 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_DataBaseUpdate.Text = "Actualizare baza de date";
             this.toolStripMenuItem_DataBaseUpdate.Click += new System.EventHandler(this.toolStripMenuItem_DataBaseUpdate_Click);
             // 
+            // toolStripMenuItem_Rapoarte
+            // 
+            this.toolStripMenuItem_Rapoarte.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_ConfigurareRapoarte});
+            this.toolStripMenuItem_Rapoarte.Name = "toolStripMenuItem_Rapoarte";
+            this.toolStripMenuItem_Rapoarte.Text = "Rapoarte";
+            // 
+            // toolStripMenuItem_ConfigurareRapoarte
+            // 
+            this.toolStripMenuItem_ConfigurareRapoarte.Name = "toolStripMenuItem_ConfigurareRapoarte";
+            this.toolStripMenuItem_ConfigurareRapoarte.Text = "Configurare rapoarte";
+            this.toolStripMenuItem_ConfigurareRapoarte.Click += new System.EventHandler(this.toolStripMenuItem_ConfigurareRapoarte_Click);
+            // 
             // Form_Main
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -162,5 +178,7 @@ namespace BaseLine.Forms
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_BazaDeDate;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_SalvareRestaurare;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_DataBaseUpdate;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Rapoarte;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_ConfigurareRapoarte;
     }
 }

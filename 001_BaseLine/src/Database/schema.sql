@@ -138,12 +138,20 @@ CREATE TABLE gestiuni_gv (
   categorie VARCHAR(10)
 );
 
--- one article may stand in several stock locations, so cod alone is not a key
+-- one article may stand in several stock locations, so cod alone is not a key; the till shows a button
+-- per row with the article's stock there (stoc NULL: stock not kept) and weighs one whose cantarit is 1
 CREATE TABLE articole (
   cod VARCHAR(20) NOT NULL,
   cod_gestiune VARCHAR(20),
   cod_grupa VARCHAR(20),
-  consumabil SMALLINT DEFAULT 0
+  consumabil SMALLINT DEFAULT 0,
+  denumire VARCHAR(100),
+  denumire_tip VARCHAR(30),
+  um VARCHAR(10),
+  tva INTEGER,
+  pret_tva NUMERIC(15,4),
+  stoc NUMERIC(15,3),
+  cantarit SMALLINT DEFAULT 0
 );
 
 -- article groups; a subgroup's cod is its parent's cod, a dot and more

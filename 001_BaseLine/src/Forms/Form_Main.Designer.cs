@@ -19,6 +19,8 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_User = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_SchimbaUtilizator = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Iesire = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Casa = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Vanzare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Ajutor = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Despre = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Nomenclatoare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
@@ -34,6 +36,7 @@ namespace BaseLine.Forms
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem_User,
+            this.toolStripMenuItem_Casa,
             this.toolStripMenuItem_Nomenclatoare,
             this.toolStripMenuItem_BazaDeDate,
             this.toolStripMenuItem_Ajutor});
@@ -61,6 +64,19 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Iesire.Name = "toolStripMenuItem_Iesire";
             this.toolStripMenuItem_Iesire.Text = "Iesire";
             this.toolStripMenuItem_Iesire.Click += new System.EventHandler(this.toolStripMenuItem_Iesire_Click);
+            // 
+            // toolStripMenuItem_Casa
+            // 
+            this.toolStripMenuItem_Casa.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_Vanzare});
+            this.toolStripMenuItem_Casa.Name = "toolStripMenuItem_Casa";
+            this.toolStripMenuItem_Casa.Text = "Casa";
+            // 
+            // toolStripMenuItem_Vanzare
+            // 
+            this.toolStripMenuItem_Vanzare.Name = "toolStripMenuItem_Vanzare";
+            this.toolStripMenuItem_Vanzare.Text = "Vanzare";
+            this.toolStripMenuItem_Vanzare.Click += new System.EventHandler(this.toolStripMenuItem_Vanzare_Click);
             // 
             // toolStripMenuItem_Ajutor
             // 
@@ -136,6 +152,8 @@ namespace BaseLine.Forms
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_User;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_SchimbaUtilizator;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Iesire;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Casa;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Vanzare;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Ajutor;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Despre;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Nomenclatoare;

@@ -32,6 +32,11 @@ namespace BaseLine.Forms
             }
         }
 
+        private void toolStripMenuItem_Vanzare_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Form_Vanzare());
+        }
+
         private void toolStripMenuItem_Despre_Click(object sender, EventArgs e)
         {
             using (Form_Despre despre = new Form_Despre(this.Icon.ToBitmap()))

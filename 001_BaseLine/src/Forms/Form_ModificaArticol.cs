@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ControlLibrary2005.Buttons;
-using BaseLine.Forms.Settings;
 using ControlLibrary2005.Functions;
 using ControlLibrary2005.Datagrids;
 using ControlLibrary2005.TextBoxes;
@@ -22,99 +21,6 @@ namespace BaseLine.Forms
     {
         Articol _articol;
         private bool capsON = true;
-
-        private System.ComponentModel.IContainer components;
-        private VistaButton vistaButton_Renunt;
-        private VistaButton vistaButton_Accept;
-        public TextBoxEx txt_PretTva;
-        public TextBoxEx txt_Cantitate;
-        private VistaButton vistaButton_Cancel;
-        private VistaButton vistaButton_Back;
-        private VistaButton vistaButton_Enter;
-        private VistaButton vistaButton10;
-        private VistaButton vistaButton7;
-        private VistaButton vistaButton8;
-        private VistaButton vistaButton9;
-        private VistaButton vistaButton6;
-        private VistaButton vistaButton5;
-        private VistaButton vistaButton4;
-        private VistaButton vistaButton3;
-        private VistaButton vistaButton2;
-        private VistaButton vistaButton1;
-        private Panel panel_Keyboard;
-        private VistaButton vistaButton11;
-        public TextBoxEx txt_Denumire;
-        private Label label4;
-        public TextBoxEx txt_UM;
-        private Label label6;
-        private Label label7;
-        private Label label8;
-        private Label label9;
-        public TextBoxEx txt_Pret;
-        private VistaButton vistaButton_Divide;
-        private VistaButton vistaButton_Letter_N;
-        private VistaButton vistaButton_Letter_B;
-        private VistaButton vistaButton_Letter_Q;
-        private VistaButton vistaButton_Letter_V;
-        private VistaButton vistaButton_Letter_W;
-        private VistaButton vistaButton_Letter_C;
-        private VistaButton vistaButton_Letter_E;
-        private VistaButton vistaButton_Letter_X;
-        private VistaButton vistaButton_Letter_R;
-        private VistaButton vistaButton_Letter_J;
-        private VistaButton vistaButton_Letter_T;
-        private VistaButton vistaButton_Letter_H;
-        private VistaButton vistaButton_Letter_Y;
-        private VistaButton vistaButton_Space;
-        private VistaButton vistaButton_Letter_G;
-        private VistaButton vistaButton_Letter_U;
-        private VistaButton vistaButton44;
-        private VistaButton vistaButton_Letter_F;
-        private VistaButton vistaButton_Letter_K;
-        private VistaButton vistaButton43;
-        private VistaButton vistaButton_Letter_D;
-        private VistaButton vistaButton_Letter_M;
-        private VistaButton vistaButton_Letter_S;
-        private VistaButton vistaButton_Letter_I;
-        private VistaButton vistaButton_Letter_A;
-        private VistaButton vistaButton_Letter_Z;
-        private VistaButton vistaButton_CapsLock;
-        private VistaButton vistaButton_Letter_L;
-        private VistaButton vistaButton_Shift;
-        private VistaButton vistaButton_Letter_O;
-        private VistaButton vistaButton_Letter_P;
-        private Label label1;
-        public TextBoxEx txt_Cont;
-        private Label lbl_Cont;
-        private Label label_Info;
-        private Label lbl_DenumireArticol;
-        private Label label3;
-        public TextBoxEx txt_Tip;
-        private DS_Data ds_data;
-        private BindingSource gESTIUNISETARIBindingSource;
-        private VistaButton vistaButton12;
-        private VistaButton vistaButton13;
-        private VistaButton vistaButton14;
-        private Panel panel_KeyboardNumeric;
-        private VistaButton vistaButton_ShowKeyboard;
-        public TextBoxEx txt_TVA;
-        private Label label5;
-        private DataGridViewTextBoxColumn dENUMIREGESTIUNEDataGridViewTextBoxColumn;
-        private DataGridViewScrollBarHelperColumn dataGridViewScrollBarHelperColumn1;
-        private BindingSource gESTIUNIGVBindingSource;
-        private DataGridViewTextBoxColumn cODDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn dENUMIREDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn gLOB607DataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn gLOB707DataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn tVADataGridViewTextBoxColumn;
-        private Label label2;
-        private Label lbl_Total;
-        private Label label10;
-        private Label label11;
-        public TextBoxEx txt_CAEN;
-        private Label label12;
-        public MultiColumnComboboxEx multiColumnComboboxEx_GestiuneCantitativValorica;
-        private MultiColumnComboboxEx multiColumnComboboxEx_GestiuneGlobalValorica;
 
         /// <summary>
         /// Takes the item being edited. The fields are filled from it on load, and it is the
@@ -466,7 +372,7 @@ namespace BaseLine.Forms
             VistaButton vistaButton = sender as VistaButton;
 
 
-            WindowsApiFunctions.SetActiveWindow(8975933078237479570);
+            WindowsApiFunctions.SetActiveWindow(this.Handle);
             // Press and release are sent as a pair so that no key is left held down.
             WindowsApiFunctions.keybd_event((byte)WindowsApi_VirtualKeyboardCodes.keys[vistaButton.Text.ToLower()], 0, 0x0, 0);
             WindowsApiFunctions.keybd_event((byte)WindowsApi_VirtualKeyboardCodes.keys[vistaButton.Text.ToLower()], 0, 0x0 | 0x2, 0);
@@ -476,7 +382,7 @@ namespace BaseLine.Forms
         private void vistaButton_Divide_Click(object sender, EventArgs e)
         {
 
-            WindowsApiFunctions.SetActiveWindow(8975933078237479570);
+            WindowsApiFunctions.SetActiveWindow(this.Handle);
             WindowsApiFunctions.keybd_event((byte)WindowsApi_VirtualKeyboardCodes.keys["divide"], 0, 0x0, 0);
             WindowsApiFunctions.keybd_event((byte)WindowsApi_VirtualKeyboardCodes.keys["divide"], 0, 0x0 | 0x2, 0);
             ReleaseShift();
@@ -485,7 +391,7 @@ namespace BaseLine.Forms
         private void vistaButton_Back_Click(object sender, EventArgs e)
         {
 
-            WindowsApiFunctions.SetActiveWindow(8975933078237479570);
+            WindowsApiFunctions.SetActiveWindow(this.Handle);
             WindowsApiFunctions.keybd_event((byte)WindowsApi_VirtualKeyboardCodes.keys["back"], 0, 0x0, 0);
             WindowsApiFunctions.keybd_event((byte)WindowsApi_VirtualKeyboardCodes.keys["back"], 0, 0x0 | 0x2, 0);
             ReleaseShift();

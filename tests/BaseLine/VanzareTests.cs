@@ -29,8 +29,8 @@ namespace Tests.BaseLine
             TestDatabase.Execute("INSERT INTO articole(cod, cod_gestiune, denumire, um, tva, pret_tva, stoc, cantarit) VALUES('W1', 'G2', 'Branza', 'kg', 9, 30, 4, 1)");
             new BaseUserAutentication().LogOff();
             Application.DoEvents();
-            ToolStripMenuItem casa = (ToolStripMenuItem)globalShare.MainForm.MainMenuStrip.Items["toolStripMenuItem_Casa"];
-            casa.DropDownItems["toolStripMenuItem_Vanzare"].PerformClick();
+            ToolStripMenuItem vanzari = (ToolStripMenuItem)globalShare.MainForm.MainMenuStrip.Items["toolStripMenuItem_Vanzari"];
+            vanzari.DropDownItems["toolStripMenuItem_Vanzare"].PerformClick();
             Application.DoEvents();
             vanzare = globalShare.MainForm.MdiChildren.OfType<Form_Vanzare>().Single();
         }

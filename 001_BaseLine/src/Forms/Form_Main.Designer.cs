@@ -19,10 +19,11 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_User = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_SchimbaUtilizator = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Iesire = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
-            this.toolStripMenuItem_Casa = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Vanzare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Ajutor = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Despre = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Vanzari = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_SituatieVanzari = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Nomenclatoare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Grupe = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Tichete = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
@@ -36,7 +37,7 @@ namespace BaseLine.Forms
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem_User,
-            this.toolStripMenuItem_Casa,
+            this.toolStripMenuItem_Vanzari,
             this.toolStripMenuItem_Nomenclatoare,
             this.toolStripMenuItem_BazaDeDate,
             this.toolStripMenuItem_Ajutor});
@@ -65,13 +66,6 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Iesire.Text = "Iesire";
             this.toolStripMenuItem_Iesire.Click += new System.EventHandler(this.toolStripMenuItem_Iesire_Click);
             // 
-            // toolStripMenuItem_Casa
-            // 
-            this.toolStripMenuItem_Casa.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem_Vanzare});
-            this.toolStripMenuItem_Casa.Name = "toolStripMenuItem_Casa";
-            this.toolStripMenuItem_Casa.Text = "Casa";
-            // 
             // toolStripMenuItem_Vanzare
             // 
             this.toolStripMenuItem_Vanzare.Name = "toolStripMenuItem_Vanzare";
@@ -90,6 +84,20 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Despre.Name = "toolStripMenuItem_Despre";
             this.toolStripMenuItem_Despre.Text = "Despre ...";
             this.toolStripMenuItem_Despre.Click += new System.EventHandler(this.toolStripMenuItem_Despre_Click);
+            // 
+            // toolStripMenuItem_Vanzari
+            // 
+            this.toolStripMenuItem_Vanzari.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_SituatieVanzari,
+            this.toolStripMenuItem_Vanzare});
+            this.toolStripMenuItem_Vanzari.Name = "toolStripMenuItem_Vanzari";
+            this.toolStripMenuItem_Vanzari.Text = "Vanzari";
+            // 
+            // toolStripMenuItem_SituatieVanzari
+            // 
+            this.toolStripMenuItem_SituatieVanzari.Name = "toolStripMenuItem_SituatieVanzari";
+            this.toolStripMenuItem_SituatieVanzari.Text = "Situatie vanzari";
+            this.toolStripMenuItem_SituatieVanzari.Click += new System.EventHandler(this.toolStripMenuItem_SituatieVanzari_Click);
             // 
             // toolStripMenuItem_Nomenclatoare
             // 
@@ -152,10 +160,11 @@ namespace BaseLine.Forms
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_User;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_SchimbaUtilizator;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Iesire;
-        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Casa;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Vanzare;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Ajutor;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Despre;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Vanzari;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_SituatieVanzari;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Nomenclatoare;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Grupe;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Tichete;

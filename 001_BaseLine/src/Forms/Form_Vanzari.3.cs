@@ -544,8 +544,9 @@ namespace BaseLine.Forms
 			// 
 			// camereRezervari_CamereRezervariDetaliiBindingSource
 			// 
-			this.camereRezervari_CamereRezervariDetaliiBindingSource.DataMember = "CAMERE_REZERVARI_CAMERE_REZERVARI_DETALII";
+			// Source first: Mono finds the relation only on a source already set.
 			this.camereRezervari_CamereRezervariDetaliiBindingSource.DataSource = this.camereRezervariBindingSource;
+			this.camereRezervari_CamereRezervariDetaliiBindingSource.DataMember = "CAMERE_REZERVARI_CAMERE_REZERVARI_DETALII";
 			// 
 			// customTabPage_GenerareFacturi
 			// 

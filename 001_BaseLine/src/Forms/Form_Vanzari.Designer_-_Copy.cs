@@ -259,7 +259,9 @@ namespace BaseLine.Forms {
             this.ds_Saga.DataSetName = "DS_Saga";
             this.ds_Saga.EnforceConstraints = false;
             this.ds_Saga.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            this.facturiBindingSource.Sort = "data asc";
+            // Mono's BindingSource refuses a sort while its list can't sort (nothing is bound yet);
+            // ActualizeazaFacturi binds the documents already ordered by date.
+            //this.facturiBindingSource.Sort = "data asc";
             this.facturiBindingSource.PositionChanged += new System.EventHandler(this.facturiBindingSource_PositionChanged);
             this.backgroundWorker_GenereazaFacturi.WorkerReportsProgress = true;
             this.backgroundWorker_GenereazaFacturi.WorkerSupportsCancellation = true;

@@ -32,6 +32,11 @@ namespace BaseLine.Forms
             }
         }
 
+        private void toolStripMenuItem_Vanzare_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Form_Vanzare());
+        }
+
         private void toolStripMenuItem_SituatieVanzari_Click(object sender, EventArgs e)
         {
             ShowChild(new Form_Vanzari());

@@ -99,6 +99,11 @@ namespace Tests.BaseLine
         [Fact]
         public void TheSavedOrderIsTheOneRungUp()
         {
+            // Its kitchen orders and bill print from the layouts saved in Rapoarte > Configurare rapoarte.
+            ToolStripMenuItem rapoarte = (ToolStripMenuItem)globalShare.MainForm.MainMenuStrip.Items["toolStripMenuItem_Rapoarte"];
+            rapoarte.DropDownItems["toolStripMenuItem_ConfigurareRapoarte"].PerformClick();
+            Application.DoEvents();
+            Field.Field<VistaButton>(globalShare.MainForm.MdiChildren.OfType<Form_ConfigurareRapoarte>().Single(), "vistaButton_Salveaza").PerformClick();
             using (SerialDevice scale = new SerialDevice("kg"))
             using (SerialDevice display = new SerialDevice("display"))
             {
@@ -117,9 +122,9 @@ namespace Tests.BaseLine
             Assert.Equal(27.5m, comenzi.Rows[0]["total"]);
             Assert.Equal("D", comenzi.Rows[0]["stare_comanda"]);
             Assert.Equal(0, comenzi.Rows[0]["cod_ospatar"]);
-            DataTable linii = Select("SELECT cod_articol, cod_gestiune, cantitate, pret, total, valoare + valoare_tva, id_comanda FROM comenzi_detalii ORDER BY id");
-            Assert.Equal(new object[] { "A1", "G1", 1m, 4.2017m, 5m, 5m, comenzi.Rows[0]["id"] }, linii.Rows[0].ItemArray);
-            Assert.Equal(new object[] { "W1", "G2", 0.75m, 27.5229m, 22.5m, 22.5m, comenzi.Rows[0]["id"] }, linii.Rows[1].ItemArray);
+            DataTable linii = Select("SELECT cod_articol, cod_gestiune, cantitate, pret, pret_tva, total, valoare + valoare_tva, id_comanda FROM comenzi_detalii ORDER BY id");
+            Assert.Equal(new object[] { "A1", "G1", 1m, 4.2017m, 5m, 5m, 5m, comenzi.Rows[0]["id"] }, linii.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "W1", "G2", 0.75m, 27.5229m, 30m, 22.5m, 22.5m, comenzi.Rows[0]["id"] }, linii.Rows[1].ItemArray);
             Assert.Empty(vanzare.comenziDetalii);
         }
 

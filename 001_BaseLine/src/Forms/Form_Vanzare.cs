@@ -6,6 +6,7 @@ using FirebirdSql.Data.FirebirdClient;
 using BaseLine.Classes;
 using BaseLine.Classes.AfisajClient;
 using BaseLine.Classes.Cantare;
+using BaseLine.Classes.Rapoarte;
 using BaseLine.Datasets;
 using ControlLibrary2005.Functions;
 
@@ -204,11 +205,11 @@ namespace BaseLine.Forms
                         linie.COMANDAT = 1;
                         linie.DATA_COMANDA = DateTime.Now;
                         cmd = new FbCommand("INSERT INTO comenzi_detalii(id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, denumire_tip, um, tva," +
-                            " cantitate, pret, valoare, valoare_tva, total, categorie, data_adaugare, comandat, data_comanda, anulat) VALUES(@id, @id_comanda, @cod_gestiune," +
-                            " @denumire_gestiune, @cod_articol, @denumire_articol, @denumire_tip, @um, @tva, @cantitate, @pret, @valoare, @valoare_tva, @total, @categorie," +
+                            " cantitate, pret, pret_tva, valoare, valoare_tva, total, categorie, data_adaugare, comandat, data_comanda, anulat) VALUES(@id, @id_comanda, @cod_gestiune," +
+                            " @denumire_gestiune, @cod_articol, @denumire_articol, @denumire_tip, @um, @tva, @cantitate, @pret, @pret_tva, @valoare, @valoare_tva, @total, @categorie," +
                             " @data_adaugare, @comandat, @data_comanda, @anulat)", connection, transaction);
                         foreach (string coloana in new[] { "id", "id_comanda", "cod_gestiune", "denumire_gestiune", "cod_articol", "denumire_articol", "denumire_tip", "um", "tva",
-                            "cantitate", "pret", "valoare", "valoare_tva", "total", "categorie", "data_adaugare", "comandat", "data_comanda", "anulat" })
+                            "cantitate", "pret", "pret_tva", "valoare", "valoare_tva", "total", "categorie", "data_adaugare", "comandat", "data_comanda", "anulat" })
                         {
                             cmd.Parameters.AddWithValue("@" + coloana, linie[coloana]);
                         }
@@ -224,8 +225,33 @@ namespace BaseLine.Forms
             display.ClearScreen();
         }
 
+        /// <summary>
+        /// Prints the order's kitchen order, one for each stock location's lines (only PubLine lays one out), and its
+        /// bill, from their layouts on their printers.
+        /// </summary>
         private void Tipareste(DS_Data.COMENZIRow comanda)
         {
+            if (globalShare.Product == PRODUCT.PubLine)
+            {
+                foreach (var gestiune in comenziDetalii.GroupBy(l => l.DENUMIRE_GESTIUNE))
+                {
+                    CustomReportComandaFerma comandaFerma = new CustomReportComandaFerma();
+                    comandaFerma.PrinterName = ConfigGlobal.ImprimantaImplicitaComandaFerma;
+                    comandaFerma.LoadSettings();
+                    comandaFerma.DtDetails = gestiune.CopyToDataTable();
+                    comandaFerma.Parameters["gestiune"] = gestiune.Key;
+                    comandaFerma.Parameters["ospatar"] = globalShare.currentUser.GetNume();
+                    comandaFerma.Parameters["nr_comanda"] = comanda.NR_COMANDA.ToString();
+                    comandaFerma.PrintDocument.Print();
+                }
+            }
+            CustomReportNota nota = new CustomReportNota();
+            nota.PrinterName = ConfigGlobal.ImprimantaImplicitaNotaPlata;
+            nota.LoadSettings();
+            nota.DtDetails = comenziDetalii.CopyToDataTable();
+            nota.Parameters["ospatar"] = globalShare.currentUser.GetNume();
+            nota.Parameters["comanda"] = comanda.NR_COMANDA.ToString();
+            nota.PrintDocument.Print();
         }
     }
 }

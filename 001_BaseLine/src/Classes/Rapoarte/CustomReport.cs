@@ -641,7 +641,11 @@ namespace BaseLine.Classes.Rapoarte
                         return;
                     if (_printAction == PrintAction.PrintToPreview && this.PrintBordersAroundFields)
                         _printEventArgs.Graphics.DrawRectangle(Pens.Red, Rectangle.Round(printBounds));
-                    _printEventArgs.Graphics.DrawString(rField.Text, rField.Font, rField.Brush, printBounds, rField.StringFormat);
+                    StringFormat format = rField.StringFormat;
+                    // Under Mono a printed page loses the text clipped to its box (all but the first field): it goes unclipped there.
+                    if (!_pd.PrintController.IsPreview && Type.GetType("Mono.Runtime") != null)
+                        format.FormatFlags |= StringFormatFlags.NoClip;
+                    _printEventArgs.Graphics.DrawString(rField.Text, rField.Font, rField.Brush, printBounds, format);
                     rField.Printed = true;
                     // Header and footer fields that grew past their configured height push later
                     // content down by the extra amount, e.g. Height 20 measured at 35 adds 15.

@@ -312,13 +312,18 @@ namespace Tests.BaseLine
         [Fact]
         public void AReportWithNoLayoutOpensTheLayoutFormOnce()
         {
-            globalShare.MainForm.Hide();
             int opened = 0;
-            Ui.WhenShown<Form>(box =>
+            // The report tells of it in a plain message box first.
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
             {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                if (box == null) return;
+                timer.Dispose();
                 Ui.WhenShown<Form_ConfigurareRapoarte>(form => { opened++; Save(form); });
                 box.Close();
-            });
+            };
+            timer.Start();
             CustomReportNota nota = new CustomReportNota();
             nota.LoadSettings();
 

@@ -170,6 +170,9 @@ namespace BaseLine.Forms {
                 dh.AddControl(panel_ComandaSpecificatii,cp);
                 dh.AddControl(panel_ComandaFooter,cp);
                 _currentReport = ReportType.Comanda;
+                // Mono goes on showing the page that was first before the Insert until the selection
+                // changes.
+                customTabControl_Rapoarte.SelectedTab = customTabPage_NotaDePlata;
                 customTabControl_Rapoarte.SelectedTab = customTabPage_ComandaFerma;
                 break;
             }

@@ -105,6 +105,9 @@ namespace BaseLine.Forms
         }
         private void btnTiparesteRaport_Click(object sender, EventArgs e)
         {
+            // Mono's print preview leaves its PreviewPrintController on the document: printing goes
+            // to the printer again.
+            rapoarte[_currentReport].PrintDocument.PrintController = new StandardPrintController();
             rapoarte[_currentReport].PrintDocument.Print();
         }
         private void chk_ShowFieldPrintArea_CheckedChanged(object sender, EventArgs e)

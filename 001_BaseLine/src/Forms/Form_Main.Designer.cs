@@ -19,6 +19,7 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_User = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_SchimbaUtilizator = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Iesire = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
+            this.toolStripMenuItem_Vanzare = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Ajutor = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Despre = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
             this.toolStripMenuItem_Vanzari = new BaseLine.Classes.Drepturi.ToolStripMenuItemEx();
@@ -68,6 +69,12 @@ namespace BaseLine.Forms
             this.toolStripMenuItem_Iesire.Text = "Iesire";
             this.toolStripMenuItem_Iesire.Click += new System.EventHandler(this.toolStripMenuItem_Iesire_Click);
             // 
+            // toolStripMenuItem_Vanzare
+            // 
+            this.toolStripMenuItem_Vanzare.Name = "toolStripMenuItem_Vanzare";
+            this.toolStripMenuItem_Vanzare.Text = "Vanzare";
+            this.toolStripMenuItem_Vanzare.Click += new System.EventHandler(this.toolStripMenuItem_Vanzare_Click);
+            // 
             // toolStripMenuItem_Ajutor
             // 
             this.toolStripMenuItem_Ajutor.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -84,7 +91,8 @@ namespace BaseLine.Forms
             // toolStripMenuItem_Vanzari
             // 
             this.toolStripMenuItem_Vanzari.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem_SituatieVanzari});
+            this.toolStripMenuItem_SituatieVanzari,
+            this.toolStripMenuItem_Vanzare});
             this.toolStripMenuItem_Vanzari.Name = "toolStripMenuItem_Vanzari";
             this.toolStripMenuItem_Vanzari.Text = "Vanzari";
             // 
@@ -168,6 +176,7 @@ namespace BaseLine.Forms
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_User;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_SchimbaUtilizator;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Iesire;
+        internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Vanzare;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Ajutor;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Despre;
         internal BaseLine.Classes.Drepturi.ToolStripMenuItemEx toolStripMenuItem_Vanzari;

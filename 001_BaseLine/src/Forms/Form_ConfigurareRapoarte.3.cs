@@ -282,6 +282,8 @@ namespace BaseLine.Forms
             // preview tab is opened many times for the same PrintDocument.
             printPreviewControl1.Document.EndPrint -= new PrintEventHandler(Document_EndPrint);
             printPreviewControl1.Document.EndPrint += new PrintEventHandler(Document_EndPrint);
+            // Mono's preview keeps the pages of the previous document until told to draw anew.
+            printPreviewControl1.InvalidatePreview();
         }
 
         private void Document_EndPrint(object sender, PrintEventArgs e)

@@ -641,11 +641,7 @@ namespace BaseLine.Classes.Rapoarte
                         return;
                     if (_printAction == PrintAction.PrintToPreview && this.PrintBordersAroundFields)
                         _printEventArgs.Graphics.DrawRectangle(Pens.Red, Rectangle.Round(printBounds));
-                    StringFormat format = rField.StringFormat;
-                    // Under Mono a printed page loses the text clipped to its box (all but the first field): it goes unclipped there.
-                    if (!_pd.PrintController.IsPreview && Type.GetType("Mono.Runtime") != null)
-                        format.FormatFlags |= StringFormatFlags.NoClip;
-                    _printEventArgs.Graphics.DrawString(rField.Text, rField.Font, rField.Brush, printBounds, format);
+                    DrawString(_printEventArgs.Graphics, rField.Text, rField.Font, rField.Brush, printBounds, rField.StringFormat);
                     rField.Printed = true;
                     // Header and footer fields that grew past their configured height push later
                     // content down by the extra amount, e.g. Height 20 measured at 35 adds 15.
@@ -656,6 +652,23 @@ namespace BaseLine.Classes.Rapoarte
                     _lastPrintedSectionHeight = _sectionSettings[rField.SectionType][_lastSectionName].SectionHeight;
                     break;
             }
+        }
+
+        /// <summary>
+        /// Draws a field's text. Mono's libgdiplus draws a printed page's text in points, not in the page's hundredths
+        /// of an inch (100/72 too large and too far), and clips it elsewhere: there it is scaled back and not clipped.
+        /// </summary>
+        protected void DrawString(Graphics graphics, string text, Font font, Brush brush, RectangleF bounds, StringFormat format)
+        {
+            System.Drawing.Drawing2D.GraphicsState state = graphics.Save();
+            if (!_pd.PrintController.IsPreview && Type.GetType("Mono.Runtime") != null)
+            {
+                graphics.ScaleTransform(0.72f, 0.72f);
+                format = new StringFormat(format);
+                format.FormatFlags |= StringFormatFlags.NoClip;
+            }
+            graphics.DrawString(text, font, brush, bounds, format);
+            graphics.Restore(state);
         }
     }
 }

@@ -86,7 +86,7 @@ namespace BaseLine.Classes.Rapoarte
                 if (this.PrintAction == PrintAction.PrintToPreview && this.PrintBordersAroundFields)
                     e.PrintPageEventArgs.Graphics.DrawRectangle(Pens.Black, Rectangle.Round(position));
 
-                e.PrintPageEventArgs.Graphics.DrawString("anulat", this.FieldSettings["denumirearticol_valoare"].Font, Brushes.Red, position, this.FieldSettings["denumirearticol_valoare"].StringFormat);
+                DrawString(e.PrintPageEventArgs.Graphics, "anulat", this.FieldSettings["denumirearticol_valoare"].Font, Brushes.Red, position, this.FieldSettings["denumirearticol_valoare"].StringFormat);
                 // Each cancelled row pushes later rows down by one row height, making room for the
                 // extra "anulat" line.
                 TopOffSet += ((ReportField)this.SectionSettings["details"]["Page_DetailsA".ToLower()]).Height; 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Globalization;
 using System.Threading;
 using Xunit;
-using FirebirdSql.Data.FirebirdClient;
 using BaseLine.Classes;
 using BaseLine.Classes.AfisajClient;
 using BaseLine.Classes.Cantare;
@@ -32,12 +30,7 @@ namespace Tests.BaseLine
         private static ElectronicScale Scale(string model, SerialDevice device, string communicationType)
         {
             TestDatabase.Execute("UPDATE OR INSERT INTO cantare_setari(id, cod_cantar, nume_cantar, port_name, port_speed, timeout, communication_type) VALUES(1, @p0, @p0, @p1, 9600, 5000, @p2) MATCHING(id)", model, device.PortName, communicationType);
-            DataTable settings = new DataTable();
-            using (FbConnection connection = globalShare.GetDataConnectionServer())
-            {
-                new FbDataAdapter("SELECT * FROM cantare_setari", connection).Fill(settings);
-            }
-            return ElectronicScale.Create(settings.Rows[0]);
+            return ElectronicScale.Create(TestDatabase.Select("SELECT * FROM cantare_setari").Rows[0]);
         }
 
         private static decimal ReadWeight(string model, string protocol, string communicationType, decimal weight)

@@ -58,18 +58,6 @@ namespace Tests.BaseLine
             Application.DoEvents();
         }
 
-        private static DataTable Select(string sql)
-        {
-            DataTable table = new DataTable();
-            using (var connection = globalShare.GetDataConnectionServer())
-            using (var command = new FirebirdSql.Data.FirebirdClient.FbCommand(sql, connection))
-            {
-                connection.Open();
-                table.Load(command.ExecuteReader());
-            }
-            return table;
-        }
-
         [Fact]
         public void AGroupsDefaultStockLocationIsSaved()
         {
@@ -91,7 +79,7 @@ namespace Tests.BaseLine
             gestiuni.Position = gestiuni.Find("COD_GESTIUNE", "G2");
             Click(strip, "toolStripButton_Salveaza");
 
-            DataTable saved = Select("SELECT cod, cod_gestiune, denumire_gestiune FROM articole_grupe ORDER BY cod");
+            DataTable saved = TestDatabase.Select("SELECT cod, cod_gestiune, denumire_gestiune FROM articole_grupe ORDER BY cod");
             Assert.Equal(DBNull.Value, saved.Rows[0]["cod_gestiune"]);
             Assert.Equal("G2", saved.Rows[1]["cod_gestiune"]);
             Assert.Equal("Bucatarie", saved.Rows[1]["denumire_gestiune"]);
@@ -145,7 +133,7 @@ namespace Tests.BaseLine
             Field.Raise(up, "OnClick", EventArgs.Empty);
             Field.Field<VistaButton>(setari, "vistaButton_Accept").PerformClick();
 
-            DataTable saved = Select("SELECT cod, prioritate, font, basecolor, buttoncolor FROM articole_grupe ORDER BY prioritate, cod");
+            DataTable saved = TestDatabase.Select("SELECT cod, prioritate, font, basecolor, buttoncolor FROM articole_grupe ORDER BY prioritate, cod");
             Assert.Equal(new[] { "20", "10", "10.2", "10.1", "30" }, saved.Rows.Cast<DataRow>().Select(r => r["cod"].ToString().Trim()));
             foreach (DataRow row in saved.Rows.Cast<DataRow>().Where(r => r["cod"].ToString().StartsWith("10")))
             {
@@ -199,7 +187,7 @@ namespace Tests.BaseLine
 
         private static string[] Vouchers()
         {
-            return Select("SELECT id, denumire, valoare FROM tichete ORDER BY id").Rows.Cast<DataRow>()
+            return TestDatabase.Select("SELECT id, denumire, valoare FROM tichete ORDER BY id").Rows.Cast<DataRow>()
                 .Select(r => r["id"] + ":" + r["denumire"] + ":" + ((decimal)r["valoare"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)).ToArray();
         }
 

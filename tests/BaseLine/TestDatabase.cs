@@ -75,6 +75,16 @@ namespace Tests.BaseLine
                 return command.ExecuteScalar();
             }
         }
+
+        public static System.Data.DataTable Select(string sql)
+        {
+            System.Data.DataTable table = new System.Data.DataTable();
+            using (FbConnection connection = globalShare.GetDataConnectionServer())
+            {
+                new FbDataAdapter(sql, connection).Fill(table);
+            }
+            return table;
+        }
     }
 
     /// <summary>Acts on a window once it shows, from a timer of the thread whose dialog loop runs.</summary>

@@ -117,25 +117,15 @@ namespace Tests.BaseLine
                 vanzare.vistaButton_Salveaza.PerformClick();
             }
 
-            DataTable comenzi = Select("SELECT * FROM comenzi");
+            DataTable comenzi = TestDatabase.Select("SELECT * FROM comenzi");
             Assert.Equal(1, comenzi.Rows.Count);
             Assert.Equal(27.5m, comenzi.Rows[0]["total"]);
             Assert.Equal("D", comenzi.Rows[0]["stare_comanda"]);
             Assert.Equal(0, comenzi.Rows[0]["cod_ospatar"]);
-            DataTable linii = Select("SELECT cod_articol, cod_gestiune, cantitate, pret, pret_tva, total, valoare + valoare_tva, id_comanda FROM comenzi_detalii ORDER BY id");
+            DataTable linii = TestDatabase.Select("SELECT cod_articol, cod_gestiune, cantitate, pret, pret_tva, total, valoare + valoare_tva, id_comanda FROM comenzi_detalii ORDER BY id");
             Assert.Equal(new object[] { "A1", "G1", 1m, 4.2017m, 5m, 5m, 5m, comenzi.Rows[0]["id"] }, linii.Rows[0].ItemArray);
             Assert.Equal(new object[] { "W1", "G2", 0.75m, 27.5229m, 30m, 22.5m, 22.5m, comenzi.Rows[0]["id"] }, linii.Rows[1].ItemArray);
             Assert.Empty(vanzare.comenziDetalii);
-        }
-
-        private static DataTable Select(string sql)
-        {
-            DataTable table = new DataTable();
-            using (var connection = globalShare.GetDataConnectionServer())
-            {
-                new FirebirdSql.Data.FirebirdClient.FbDataAdapter(sql, connection).Fill(table);
-            }
-            return table;
         }
     }
 }

@@ -198,18 +198,17 @@ namespace BaseLine.Forms
                     cmd.ExecuteNonQuery();
 
                     int id = globalShare.GetNextValue("id", "comenzi_detalii", transaction);
+                    string[] coloane = { "id", "id_comanda", "cod_gestiune", "denumire_gestiune", "cod_articol", "denumire_articol", "denumire_tip", "um", "tva",
+                        "cantitate", "pret", "pret_tva", "valoare", "valoare_tva", "total", "categorie", "data_adaugare", "comandat", "data_comanda", "anulat" };
+                    cmd = new FbCommand("INSERT INTO comenzi_detalii(" + string.Join(", ", coloane) + ") VALUES(@" + string.Join(", @", coloane) + ")", connection, transaction);
                     foreach (DS_Data.COMENZI_DETALIIRow linie in comenziDetalii)
                     {
                         linie.ID = id++;
                         linie.ID_COMANDA = comanda.ID;
                         linie.COMANDAT = 1;
                         linie.DATA_COMANDA = DateTime.Now;
-                        cmd = new FbCommand("INSERT INTO comenzi_detalii(id, id_comanda, cod_gestiune, denumire_gestiune, cod_articol, denumire_articol, denumire_tip, um, tva," +
-                            " cantitate, pret, pret_tva, valoare, valoare_tva, total, categorie, data_adaugare, comandat, data_comanda, anulat) VALUES(@id, @id_comanda, @cod_gestiune," +
-                            " @denumire_gestiune, @cod_articol, @denumire_articol, @denumire_tip, @um, @tva, @cantitate, @pret, @pret_tva, @valoare, @valoare_tva, @total, @categorie," +
-                            " @data_adaugare, @comandat, @data_comanda, @anulat)", connection, transaction);
-                        foreach (string coloana in new[] { "id", "id_comanda", "cod_gestiune", "denumire_gestiune", "cod_articol", "denumire_articol", "denumire_tip", "um", "tva",
-                            "cantitate", "pret", "pret_tva", "valoare", "valoare_tva", "total", "categorie", "data_adaugare", "comandat", "data_comanda", "anulat" })
+                        cmd.Parameters.Clear();
+                        foreach (string coloana in coloane)
                         {
                             cmd.Parameters.AddWithValue("@" + coloana, linie[coloana]);
                         }

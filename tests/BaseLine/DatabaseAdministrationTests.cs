@@ -271,6 +271,17 @@ namespace Tests.BaseLine
         }
 
         [Fact]
+        public void UpdatingACurrentDatabaseKeepsTheReceiptSeries()
+        {
+            // The database made on first start carries the program's version, above the milestones.
+            AcceptUpdate();
+            OpenFromMenu("toolStripMenuItem_DataBaseUpdate");
+
+            Assert.Equal("BON", TestDatabase.Execute("SELECT serie_bonuri FROM config"));
+            Assert.True(globalShare.VersiuneProgram > new Version("1.0.4596.6"));
+        }
+
+        [Fact]
         public void TheStartUpdatesTheDatabaseWhenAnInstalledUpdateAsksForIt()
         {
             MakeOlderDatabase("0.9.0.0");

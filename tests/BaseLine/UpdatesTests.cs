@@ -60,7 +60,7 @@ namespace Tests.BaseLine
             Ui.WhenShown<Form_Despre>(form => { nume = Find(form, "label_Nume"); database = Find(form, "lbl_Database"); form.Close(); });
             ((Form_Main)globalShare.MainForm).toolStripMenuItem_Despre.PerformClick();
 
-            Assert.Equal("BaseLine 1.0.0", nume);
+            Assert.Equal("BaseLine " + globalShare.VersiuneProgram.ToString(3), nume);
             Assert.Equal(Path.Combine(TestDatabase.Folder, "data.fdb"), database);
         }
 

@@ -92,6 +92,12 @@ namespace BaseLine.Classes
                         }
                     }
                 }
+                // The new database is of the program's own version.
+                using (FbCommand command = new FbCommand("UPDATE config SET versiune = @versiune WHERE id = 1", connection))
+                {
+                    command.Parameters.Add("@versiune", VersiuneProgram.ToString());
+                    command.ExecuteNonQuery();
+                }
             }
         }
 

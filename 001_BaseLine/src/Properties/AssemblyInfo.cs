@@ -5,6 +5,5 @@ using System.Runtime.InteropServices;
 [assembly: AssemblyTitle("BaseLine")]
 [assembly: AssemblyProduct("BaseLine")]
 [assembly: ComVisible(false)]
-[assembly: AssemblyVersion("1.0.0.0")]
-[assembly: AssemblyFileVersion("1.0.0.0")]
+[assembly: AssemblyVersion("1.0.*")]
 [assembly: InternalsVisibleTo("Tests")]

@@ -4,6 +4,7 @@ using Xunit;
 using BaseLine.Classes;
 using BaseLine.Classes.User_Autentication;
 using BaseLine.Forms;
+using BaseLine.Properties;
 using MessageBoxForm = ControlLibrary2005.Forms.Form_MessageBox;
 
 namespace Tests.BaseLine
@@ -55,6 +56,34 @@ namespace Tests.BaseLine
             ConfigGlobal.Values.Clear();
             Assert.True(ConfigGlobal.Load() && ConfigGlobal.IsConfigValid());
             Assert.Equal("FCT", ConfigGlobal.serieFacturi);
+        }
+
+        [Fact]
+        public void TheStoredSettingsSurviveSavingTheConfigurationOpenedWhileTheDatabaseWasUnreachable()
+        {
+            TestDatabase.Configure();
+            ConfigGlobal.Values.Clear();
+            Settings.Default.ServerPort = 3051;
+            Ui.WhenShown<Form_Configurare>(form =>
+            {
+                form.tableLayoutPanel.Controls["ServerPort"].Text = "3050";
+                form.vistaButton_OK.PerformClick();
+                // Had the blanks been saved, the configuration would open again: this one ends that loop.
+                Ui.WhenShown<Form_Configurare>(again =>
+                {
+                    foreach (string name in new[] { "serie_facturi", "serie_bonuri", "cont_incasare_numerar" })
+                    {
+                        again.tableLayoutPanel.Controls[name].Text = "X";
+                    }
+                    again.vistaButton_OK.PerformClick();
+                });
+            });
+            Ui.WhenShown<Form_Autentificare>(form => form.Close());
+            new BaseUserAutentication().LogOff();
+
+            Assert.Equal(3050, Settings.Default.ServerPort);
+            Assert.Equal("BON", TestDatabase.Execute("SELECT serie_bonuri FROM config"));
+            Assert.Equal("5311", TestDatabase.Execute("SELECT cont_incasare_numerar FROM config"));
         }
 
         [Fact]

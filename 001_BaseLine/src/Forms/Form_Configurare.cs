@@ -16,6 +16,8 @@ namespace BaseLine.Forms
         private static readonly string[] connectionSettings = { "ServerName", "ServerPort", "DbUser", "DbPassword", "DataDirectory" };
         private static readonly string[] flags = { "transfera_dupa_dataincasarii", "show_gestiune", "saga_platitor_tva", "saga_ps", "saga_is_fb" };
         private readonly Dictionary<string, Control> editors = new Dictionary<string, Control>();
+        // False when the form opened before the config row was ever read (the database unreachable): it shows blanks.
+        private readonly bool configRead = ConfigGlobal.Values.Count > 0;
 
         public Form_Configurare()
         {
@@ -68,9 +70,15 @@ namespace BaseLine.Forms
             try
             {
                 globalShare.CreateDatabaseIfMissing();
+                // Once the database answers, the stored settings stay where this form showed blanks.
+                bool keepStored = !configRead && ConfigGlobal.Load();
                 foreach (string column in ConfigGlobal.Columns)
                 {
-                    ConfigGlobal.Values[column] = GetText(column);
+                    Control editor = editors[column];
+                    if (!keepStored || (editor is CheckBox ? ((CheckBox)editor).Checked : editor.Text.Trim() != string.Empty))
+                    {
+                        ConfigGlobal.Values[column] = GetText(column);
+                    }
                 }
                 ConfigGlobal.Save();
                 globalShare._isServerConnectionValid = true;
@@ -79,6 +87,10 @@ namespace BaseLine.Forms
             catch (Exception ex)
             {
                 globalShare._isServerConnectionValid = false;
+                if (!configRead)
+                {
+                    ConfigGlobal.Values.Clear(); // still unread: the next form must not save its blanks either
+                }
                 ControlLibrary2005.Forms.Form_MessageBox.Show("Nu se poate face conexiunea la baza de date!" + Environment.NewLine + ex.Message, System.Drawing.SystemIcons.Error);
             }
         }

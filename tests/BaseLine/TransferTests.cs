@@ -95,15 +95,23 @@ namespace Tests.BaseLine
         /// <summary>The rows a drill-down window shows for a click on a grid's button column.</summary>
         private static int DrillDown<TForm>(Form_Vanzari form, string grid, string column) where TForm : Form
         {
-            int randuri = -1;
+            return DrillDown<TForm, int>(form, grid, column, 0, g => g.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+        }
+
+        /// <summary>What <paramref name="read"/> finds in the grid of the drill-down window opened from a row.</summary>
+        private static T DrillDown<TForm, T>(Form_Vanzari form, string grid, string column, int row, Func<DataGridView, T> read) where TForm : Form
+        {
+            T gasit = default(T);
             Ui.WhenShown<TForm>(f =>
             {
-                randuri = f.Controls.OfType<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+                gasit = read(f.Controls.OfType<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<DataGridView>().First());
                 f.Close();
             });
             DataGridView dataGrid = Controls.Field<DataGridView>(form, grid);
-            Controls.Raise(dataGrid, "OnCellContentClick", new DataGridViewCellEventArgs(Controls.Field<DataGridViewColumn>(form, column).Index, 0));
-            return randuri;
+            int coloana = Controls.Field<DataGridViewColumn>(form, column).Index;
+            dataGrid.CurrentCell = dataGrid[coloana, row];
+            Controls.Raise(dataGrid, "OnCellContentClick", new DataGridViewCellEventArgs(coloana, row));
+            return gasit;
         }
 
         [Fact]
@@ -140,7 +148,6 @@ namespace Tests.BaseLine
             Assert.Equal(4, Convert.ToInt32(Saga("SELECT COUNT(*) FROM iesiri")));
             Assert.Equal(4, Convert.ToInt32(Saga("SELECT COUNT(*) FROM iesiri_detalii")));
             Assert.Equal(269m, Convert.ToDecimal(Saga("SELECT SUM(valoare) FROM incasari")));
-            Assert.Equal(3, Convert.ToInt32(Saga("SELECT COUNT(*) FROM clienti")));
             Assert.Equal(0, Convert.ToInt32(TestDatabase.Execute("SELECT COUNT(*) FROM comenzi_incasari WHERE ndp=''")));
             Assert.Empty(Documents(form));
 
@@ -151,6 +158,34 @@ namespace Tests.BaseLine
                 generate.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Column_Provenienta"].FormattedValue + " " + Convert.ToDecimal(r.Cells["Column28"].Value).ToString("0")).ToArray());
             Assert.Equal(2, DrillDown<Form_ComponentaIesire>(form, "extendedDataGridView_FacturiGenerate", "Column_ComponentaFactura"));
             Assert.Equal(2, DrillDown<Form_ComponentaIncasari>(form, "extendedDataGridView_FacturiGenerate", "Column_IncasariGenerate"));
+        }
+
+        [Fact]
+        public void TheDrillDownWindowsShowTheColumnsOfTheDocumentOpened()
+        {
+            Form_Vanzari form = OpenOnTwoDays();
+            Func<DataGridView, string> comandaSauCamera = g => string.Join(" ", new[] { "Column_Comanda", "Column_Camera" }.Where(c => g.Columns[c].Visible));
+            Func<DataGridView, string> platiSauNdp = g => string.Join(" ", new[] { "Column_ModalitatePlata", "Column_NDP" }.Where(c => g.Columns[c].Visible));
+
+            Assert.Equal("Column_Comanda", DrillDown<Form_ComponentaIesire, string>(form, "extendedDataGridView_Iesiri", "Column_Componenta", 0, comandaSauCamera));
+            Assert.Equal("Column_Camera", DrillDown<Form_ComponentaIesire, string>(form, "extendedDataGridView_Iesiri", "Column_Componenta", 3, comandaSauCamera));
+            Assert.Equal("Column_ModalitatePlata", DrillDown<Form_ComponentaIncasari, string>(form, "extendedDataGridView_Iesiri", "Column_Incasari", 0, platiSauNdp));
+
+            Transfer(form);
+            Controls.Field<TabControl>(form, "customTabControl1").SelectedTab = Controls.Field<TabPage>(form, "customTabPage_FacturiGenerate");
+            Assert.Equal("Column_NDP", DrillDown<Form_ComponentaIncasari, string>(form, "extendedDataGridView_FacturiGenerate", "Column_IncasariGenerate", 0, platiSauNdp));
+        }
+
+        [Fact]
+        public void AClientKnownOnlyHereIsCreatedOnceAndKnownHereByItsAccountingCode()
+        {
+            Transfer(OpenOnTwoDays());
+
+            Assert.Equal(2, Convert.ToInt32(Saga("SELECT COUNT(*) FROM clienti")));
+            Assert.Equal(2, Convert.ToInt32(Saga("SELECT COUNT(*) FROM iesiri i JOIN clienti c ON c.cod=i.cod_client AND c.analitic=i.cont_client WHERE c.cod<>'C2'")));
+            string cod = Saga("SELECT cod FROM clienti WHERE cod<>'C2'").ToString();
+            Assert.Equal(cod, TestDatabase.Execute("SELECT LIST(cod) FROM clienti WHERE cod<>'C2'"));
+            Assert.Equal(cod + " 4111." + cod, TestDatabase.Execute("SELECT LIST(DISTINCT cod_client || ' ' || cont_client) FROM comenzi WHERE cod_client<>@p0", "C2"));
         }
 
         [Fact]

@@ -124,6 +124,16 @@ namespace Tests.BaseLine
         }
 
         [Fact]
+        public void ALineShowsTheDischargeNumberItHoldsEvenAnEmptyOne()
+        {
+            AddOrder(1, 5, "I", "", azi, "Cafea", 1, 5m, "Apa", 1, 4m);
+            TestDatabase.Execute("UPDATE comenzi_detalii SET tip_descarcare='BON', nr_descarcare=@p0 WHERE cod_articol='Cafea'", "B-12");
+            TestDatabase.Execute("UPDATE comenzi_detalii SET nr_descarcare='' WHERE cod_articol='Apa'");
+
+            Assert.Equal(new[] { "B-12", "" }, Shown(OpenFromMenu(), "extendedDataGridView_ComenziDetalii", "Column_NR_DESCARCARE"));
+        }
+
+        [Fact]
         public void EachStateTheFilterOffersFindsTheOrdersStoredInIt()
         {
             string[] stari = Enum.GetNames(typeof(StareComanda)).Where(s => s != "N").ToArray();

@@ -3716,7 +3716,7 @@ namespace BaseLine.Datasets {
                         System.DateTime DATA_ANULARE, 
                         string SPECIFICATII, 
                         string TIP_DESCARCARE, 
-                        int NR_DESCARCARE, 
+                        string NR_DESCARCARE, 
                         int ID_IESIRE, 
                         int ID_GRUP, 
                         int consumabil) {
@@ -3868,7 +3868,7 @@ namespace BaseLine.Datasets {
                 this.Columns.Add(this.columnSPECIFICATII);
                 this.columnTIP_DESCARCARE = new System.Data.DataColumn("TIP_DESCARCARE", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnTIP_DESCARCARE);
-                this.columnNR_DESCARCARE = new System.Data.DataColumn("NR_DESCARCARE", typeof(int), null, System.Data.MappingType.Element);
+                this.columnNR_DESCARCARE = new System.Data.DataColumn("NR_DESCARCARE", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnNR_DESCARCARE);
                 this.columnID_IESIRE = new System.Data.DataColumn("ID_IESIRE", typeof(int), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnID_IESIRE);
@@ -4353,10 +4353,10 @@ namespace BaseLine.Datasets {
                 }
             }
 
-            public int NR_DESCARCARE {
+            public string NR_DESCARCARE {
                 get {
                     try {
-                        return ((int)(this[this.tableCOMENZI_DETALII.NR_DESCARCAREColumn]));
+                        return ((string)(this[this.tableCOMENZI_DETALII.NR_DESCARCAREColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);

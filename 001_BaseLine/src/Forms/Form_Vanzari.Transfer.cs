@@ -126,7 +126,9 @@ namespace BaseLine.Forms
 
         /// <summary>
         /// A client the accounting database doesn't hold yet is created there from this program's
-        /// row, through Client.UpdateClient, and the document takes the code and account it gets.
+        /// row, through Client.UpdateClient, which also writes the row here under the code it gets.
+        /// The client's old row goes, and its orders, stays and listed documents take that code and
+        /// account, so both databases know the client by the same code.
         /// </summary>
         void AdaugaClientulInSaga(FacturaSAGA factura)
         {
@@ -145,10 +147,27 @@ namespace BaseLine.Forms
             CommonFunctions.OpenConnection(cmd.Connection);
             client.Load(cmd.ExecuteReader());
             CommonFunctions.CloseConnection(cmd.Connection);
+            string codLocal = factura.CodClient;
             if (client.Rows.Count == 1 && Client.UpdateClient(client.Rows[0], AMSGridViewState.CREATE_STATE))
             {
-                factura.CodClient = client.Rows[0]["cod"].ToString();
-                factura.ContClient = client.Rows[0]["analitic"].ToString();
+                string cod = client.Rows[0]["cod"].ToString(), cont = client.Rows[0]["analitic"].ToString();
+                FbConnection local = globalShare.GetDataConnectionServer();
+                CommonFunctions.OpenConnection(local);
+                try
+                {
+                    foreach (string tabel in new[] { "comenzi", "camere_rezervari" })
+                        ComandaLocala(local, null, "UPDATE " + tabel + " SET cod_client=@p0, cont_client=@p1 WHERE cod_client=@p2", cod, cont, codLocal);
+                    ComandaLocala(local, null, "DELETE FROM clienti WHERE cod=@p0", codLocal);
+                }
+                finally
+                {
+                    CommonFunctions.CloseConnection(local);
+                }
+                foreach (FacturaSAGA document in facturi.Where(f => f.CodClient == codLocal))
+                {
+                    document.CodClient = cod;
+                    document.ContClient = cont;
+                }
             }
         }
 

@@ -88,6 +88,31 @@ namespace Tests.BaseLine
         }
 
         [Fact]
+        public void AGroupEditedWithoutPickingKeepsItsOwnStockLocation()
+        {
+            TestDatabase.Execute("INSERT INTO gestiuni_setari(cod_gestiune, denumire_gestiune) VALUES('G2', 'Bucatarie')");
+            TestDatabase.Execute("INSERT INTO articole_grupe(cod, denumire) VALUES('02', 'Mancare')");
+            TestDatabase.Execute("INSERT INTO articole_grupe(cod, denumire) VALUES('03', 'Desert')");
+            LogIn();
+            Form_Grupe grupe = OpenFromMenu<Form_Grupe>("toolStripMenuItem_Grupe");
+            AMSControlEx strip = grupe.Controls.OfType<AMSControlEx>().Single();
+            ExtendedDataGridView grid = grupe.extendedDataGridView_Grupe;
+            BindingSource gestiuni = Field.Field<BindingSource>(grupe, "gESTIUNISETARIBindingSource");
+            Click(strip, "toolStripButton_Modifica");
+            gestiuni.Position = gestiuni.Find("COD_GESTIUNE", "G2");
+            Click(strip, "toolStripButton_Salveaza");
+
+            grid.CurrentCell = grid[0, 1];
+            Click(strip, "toolStripButton_Modifica");
+            Click(strip, "toolStripButton_Salveaza");
+            DataTable saved = TestDatabase.Select("SELECT cod, cod_gestiune, denumire_gestiune FROM articole_grupe ORDER BY cod");
+            Assert.Equal("G2", saved.Rows[0]["cod_gestiune"]);
+            Assert.Equal("", saved.Rows[1]["cod_gestiune"].ToString());
+            Assert.Equal("", saved.Rows[1]["denumire_gestiune"].ToString());
+            grupe.Close();
+        }
+
+        [Fact]
         public void GroupButtonsAreArrangedAndSaved()
         {
             string[] grupe = { "10:Bauturi", "20:Mancare", "30:Desert", "10.1:Bere", "10.2:Vin" };
@@ -174,6 +199,31 @@ namespace Tests.BaseLine
             Click(strip, "toolStripButton_Sterge");
             Assert.Equal(new[] { "1:Sodexo:17.50" }, Vouchers());
             Assert.Equal(1, grid.Rows.Count);
+            tichete.Close();
+        }
+
+        [Fact]
+        public void AVoucherValueThatIsNotANumberIsReportedAndNotSaved()
+        {
+            LogIn();
+            Form_Tichete tichete = OpenFromMenu<Form_Tichete>("toolStripMenuItem_Tichete");
+            AMSControlEx strip = tichete.Controls.OfType<AMSControlEx>().Single();
+            ExtendedDataGridView grid = tichete.Controls.OfType<ExtendedDataGridView>().Single();
+            Click(strip, "toolStripButton_Adauga");
+            Type(grid, 0, "Sodexo");
+            Type(grid, 1, "abc");
+            for (int i = 0; i < 2; i++)
+            {
+                bool reported = false;
+                Ui.WhenShown<MessageBoxForm>(box => { reported = true; box.Close(); });
+                Click(strip, "toolStripButton_Salveaza");
+                Assert.True(reported);
+                Assert.Empty(Vouchers());
+                Assert.True(strip.Items["toolStripButton_Salveaza"].Visible);
+            }
+            Type(grid, 1, "15");
+            Click(strip, "toolStripButton_Salveaza");
+            Assert.Equal(new[] { "1:Sodexo:15.00" }, Vouchers());
             tichete.Close();
         }
 

@@ -20,7 +20,8 @@ namespace ControlLibrary2005.ComboBoxes
 
         /// <summary>
         /// Sets the box up for a cell: the column's drop-down grid in the popup, the cell's options,
-        /// the whole list, and the row of the value selected (no text when no row holds it).
+        /// the whole list, and the row of the cell's value selected, so that the binding source stands
+        /// on it; when no row holds the value (an empty cell too), the list's first row, e.g. a blank one.
         /// </summary>
         internal void BeginCellEdit(DataGridViewMultiColumnComboboxEx column, DataGridViewMultiColumnComboboxExCell cell, object value)
         {
@@ -43,7 +44,7 @@ namespace ControlLibrary2005.ComboBoxes
                 DataGridViewCombobox.BS.RemoveFilter();
             }
             Text = string.Empty;
-            SelectedValue = value is DBNull ? null : value;
+            SelectedValue = value;
         }
 
         /// <summary>

@@ -203,7 +203,7 @@ namespace ControlLibrary2005.UserControls
             if (_editedRow == null) return;
             try
             {
-                _dataGrid.EndEdit();
+                if (!_dataGrid.EndEdit()) throw new FormatException("Valoare incorecta in coloana " + _dataGrid.CurrentCell.OwningColumn.HeaderText + "!");
                 _editedRow.EndEdit();
             }
             catch (Exception ex)

@@ -181,6 +181,34 @@ namespace Tests.ControlLibrary2005
         }
 
         [Fact]
+        public void AnEmptyFileNameIsAskedForThenTxtIsWrittenTabSeparated()
+        {
+            string txt = Path.Combine(_folder, "articole.txt");
+            string asked = null;
+            ExtendedDataGridView grid;
+            using (Host(out grid))
+            {
+                Export(grid, (dialog, columns) =>
+                {
+                    ChooseFormat(dialog, "TXT");
+                    Ui.Field<MultiColumnComboboxEx>(dialog, "multiColumnComboboxEx_DelimitatorColoane").SelectedValue = "TAB";
+                    Ui.Field<TextBox>(dialog, "txt_Fisier").Text = "";
+                    Ui.WhenShown<Form_MessageBox>(box =>
+                    {
+                        asked = Ui.Field<Label>(box, "label_Message").Text;
+                        box.CancelButton.PerformClick();
+                    });
+                    Ui.Field<VistaButton>(dialog, "vistaButton_Accept").PerformClick();
+                    Ui.Field<TextBox>(dialog, "txt_Fisier").Text = txt;
+                    Ui.Field<VistaButton>(dialog, "vistaButton_Accept").PerformClick();
+                });
+                Assert.Equal("Completati numele fisierului!", asked);
+                Assert.Equal(new[] { "cod\tdenumire\tpret", "\"002\"\t\"Cafea\"\t\"6\"", "\"003\"\t\"Suc\"\t\"7.5\"" },
+                    File.ReadAllLines(txt).Select(line => line.Replace(",", ".")).ToArray());
+            }
+        }
+
+        [Fact]
         public void TheToolStripItemExportsTheGridWhileItsProgressBarShows()
         {
             string tmp = Path.Combine(Application.StartupPath, "tmp.xls");

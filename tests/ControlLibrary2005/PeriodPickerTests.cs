@@ -36,5 +36,30 @@ namespace Tests.ControlLibrary2005
             Assert.Equal(2, chosen.Luna);
             Assert.Equal(2012, chosen.An);
         }
+
+        /// <summary>A month chosen with the year left blank takes the current year.</summary>
+        [Theory]
+        [InlineData(typeof(ComplexDateTimeVertical))]
+        [InlineData(typeof(ComplexDateTimeRestrans))]
+        public void AMonthChosenWithNoYearTakesTheCurrentYear(Type type)
+        {
+            UserControl picker = (UserControl)Activator.CreateInstance(type);
+            ValueChangedEventArgs chosen = null;
+            type.GetEvent("ValueChanged").AddEventHandler(picker, new ValueChangedEventHandler(e => chosen = e));
+            using (Form form = new Form())
+            {
+                form.Controls.Add(picker);
+                Ui.Show(form);
+                ComboBox month = Ui.Field<ComboBox>(picker, "comboBox_Luna");
+
+                Ui.Field<ComboBox>(picker, "comboBox_An").SelectedIndex = 0;
+                month.Focus();
+                month.SelectedIndex = 2;
+                Ui.Raise(month, "OnSelectionChangeCommitted", EventArgs.Empty);
+            }
+
+            Assert.Equal(new DateTime(DateTime.Today.Year, 2, 1), chosen.DataInceput.Date);
+            Assert.Equal(DateTime.Today.Year, chosen.An);
+        }
     }
 }

@@ -213,6 +213,7 @@ namespace ControlLibrary2005.Buttons
         private static StringFormat Format(ContentAlignment align)
         {
             StringFormat sf = new StringFormat();
+            sf.HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.Show;
             sf.Alignment = (align & (ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft)) != 0 ? StringAlignment.Near
                 : (align & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0 ? StringAlignment.Far
                 : StringAlignment.Center;

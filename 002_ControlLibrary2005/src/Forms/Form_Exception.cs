@@ -104,7 +104,7 @@ namespace ControlLibrary2005.Forms
             this.vistaButton1.ButtonColor = System.Drawing.Color.DarkRed;
             this.vistaButton1.CornerRadius = 5;
             this.vistaButton1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.vistaButton1.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.vistaButton1.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.vistaButton1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.vistaButton1.HighlightColor = System.Drawing.Color.White;
             this.vistaButton1.Location = new System.Drawing.Point(253, 154);

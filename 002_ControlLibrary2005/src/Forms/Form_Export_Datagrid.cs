@@ -55,7 +55,7 @@ namespace ControlLibrary2005.Forms
             columnDelimiters.Add(",", ",");
             columnDelimiters.Add(";", ";");
             columnDelimiters.Add(" ", " ");
-            columnDelimiters.Add("TAB", "   ");
+            columnDelimiters.Add("TAB", "\t");
 
             DataTable dt2 = new DataTable();
             dt2.Columns.Add("delimitator");
@@ -387,7 +387,8 @@ namespace ControlLibrary2005.Forms
 
         public string GetFolderFromFilePath()
         {
-            return Path.GetDirectoryName(txt_Fisier.Text);
+            // An empty name has no folder; ExportData then asks for the name.
+            return txt_Fisier.Text.Trim() == string.Empty ? string.Empty : Path.GetDirectoryName(txt_Fisier.Text);
         }
 
         public string GetFileName()

@@ -29,6 +29,8 @@ namespace ControlLibrary2005.UserControls
 	public ComplexDateTimeRestrans()
 	{
 		InitializeComponent();
+		// The designer's years end at 2014; the list goes on to the current year.
+		for (int an = 2015; an <= DateTime.Today.Year; an++) comboBox_An.Items.Add(an.ToString());
 	}
 
 	private void ComplexDateTime_Load(object sender, EventArgs e)

@@ -13,23 +13,12 @@ namespace Tests.ControlLibrary2005
         [InlineData(typeof(ComplexDateTimeRestrans))]
         public void ChoosingAMonthRaisesValueChangedWithItsFirstAndLastDay(Type type)
         {
-            UserControl picker = (UserControl)Activator.CreateInstance(type);
-            ValueChangedEventArgs chosen = null;
-            type.GetEvent("ValueChanged").AddEventHandler(picker, new ValueChangedEventHandler(e => chosen = e));
-            using (Form form = new Form())
+            ValueChangedEventArgs chosen = ChooseFebruary(type, year =>
             {
-                form.Controls.Add(picker);
-                Ui.Show(form);
-                ComboBox year = Ui.Field<ComboBox>(picker, "comboBox_An");
-                ComboBox month = Ui.Field<ComboBox>(picker, "comboBox_Luna");
-
                 year.Focus();
                 year.SelectedIndex = year.FindStringExact("2012");
                 Ui.Raise(year, "OnSelectionChangeCommitted", EventArgs.Empty);
-                month.Focus();
-                month.SelectedIndex = 2;
-                Ui.Raise(month, "OnSelectionChangeCommitted", EventArgs.Empty);
-            }
+            });
 
             Assert.Equal(new DateTime(2012, 2, 1), chosen.DataInceput.Date);
             Assert.Equal(new DateTime(2012, 2, 29), chosen.DataSfarsit.Date);
@@ -43,6 +32,15 @@ namespace Tests.ControlLibrary2005
         [InlineData(typeof(ComplexDateTimeRestrans))]
         public void AMonthChosenWithNoYearTakesTheCurrentYear(Type type)
         {
+            ValueChangedEventArgs chosen = ChooseFebruary(type, year => year.SelectedIndex = 0);
+
+            Assert.Equal(new DateTime(DateTime.Today.Year, 2, 1), chosen.DataInceput.Date);
+            Assert.Equal(DateTime.Today.Year, chosen.An);
+        }
+
+        /// <summary>Shows a picker of the type, sets its year box, then commits February as the user picks it.</summary>
+        private static ValueChangedEventArgs ChooseFebruary(Type type, Action<ComboBox> setYear)
+        {
             UserControl picker = (UserControl)Activator.CreateInstance(type);
             ValueChangedEventArgs chosen = null;
             type.GetEvent("ValueChanged").AddEventHandler(picker, new ValueChangedEventHandler(e => chosen = e));
@@ -52,14 +50,12 @@ namespace Tests.ControlLibrary2005
                 Ui.Show(form);
                 ComboBox month = Ui.Field<ComboBox>(picker, "comboBox_Luna");
 
-                Ui.Field<ComboBox>(picker, "comboBox_An").SelectedIndex = 0;
+                setYear(Ui.Field<ComboBox>(picker, "comboBox_An"));
                 month.Focus();
                 month.SelectedIndex = 2;
                 Ui.Raise(month, "OnSelectionChangeCommitted", EventArgs.Empty);
             }
-
-            Assert.Equal(new DateTime(DateTime.Today.Year, 2, 1), chosen.DataInceput.Date);
-            Assert.Equal(DateTime.Today.Year, chosen.An);
+            return chosen;
         }
     }
 }

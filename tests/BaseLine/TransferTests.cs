@@ -56,10 +56,11 @@ namespace Tests.BaseLine
             TestDatabase.Execute("INSERT INTO comenzi_incasari(id, id_comanda, data, mod_plata, valoare, ndp) VALUES(@p0, @p0, @p1, 'NUMERAR', @p2, '')", id, data, cantitate * pret);
         }
 
-        /// <summary>Orders of two days for two clients and a stay paid in full, listed over both days.</summary>
+        /// <summary>Orders of two days for two clients, the first of them printed, and a stay paid in full, listed over both days.</summary>
         private static Form_Vanzari OpenOnTwoDays()
         {
             AddPaidOrder(1, "C1", ieri, "Cafea", 2, 5m);
+            TestDatabase.Execute("UPDATE comenzi SET b_tiparit=1 WHERE id=1");
             AddPaidOrder(2, "C1", ieri.AddHours(1), "Cafea", 1, 5m);
             AddPaidOrder(3, "C2", ieri, "Bere", 3, 8m);
             AddPaidOrder(4, "C1", azi, "Vin", 1, 30m);
@@ -166,14 +167,17 @@ namespace Tests.BaseLine
             Form_Vanzari form = OpenOnTwoDays();
             Func<DataGridView, string> comandaSauCamera = g => string.Join(" ", new[] { "Column_Comanda", "Column_Camera" }.Where(c => g.Columns[c].Visible));
             Func<DataGridView, string> platiSauNdp = g => string.Join(" ", new[] { "Column_ModalitatePlata", "Column_NDP" }.Where(c => g.Columns[c].Visible));
+            Func<DataGridView, string> bonTiparit = g => string.Join(" ", g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Column9"].Value));
 
             Assert.Equal("Column_Comanda", DrillDown<Form_ComponentaIesire, string>(form, "extendedDataGridView_Iesiri", "Column_Componenta", 0, comandaSauCamera));
+            Assert.Equal("1 0", DrillDown<Form_ComponentaIesire, string>(form, "extendedDataGridView_Iesiri", "Column_Componenta", 0, bonTiparit));
             Assert.Equal("Column_Camera", DrillDown<Form_ComponentaIesire, string>(form, "extendedDataGridView_Iesiri", "Column_Componenta", 3, comandaSauCamera));
             Assert.Equal("Column_ModalitatePlata", DrillDown<Form_ComponentaIncasari, string>(form, "extendedDataGridView_Iesiri", "Column_Incasari", 0, platiSauNdp));
 
             Transfer(form);
             Controls.Field<TabControl>(form, "customTabControl1").SelectedTab = Controls.Field<TabPage>(form, "customTabPage_FacturiGenerate");
             Assert.Equal("Column_NDP", DrillDown<Form_ComponentaIncasari, string>(form, "extendedDataGridView_FacturiGenerate", "Column_IncasariGenerate", 0, platiSauNdp));
+            Assert.Equal("1 0", DrillDown<Form_ComponentaIesire, string>(form, "extendedDataGridView_FacturiGenerate", "Column_ComponentaFactura", 0, bonTiparit));
         }
 
         [Fact]

@@ -218,7 +218,7 @@ namespace BaseLine.Forms
             // 
             // Column9
             // 
-            this.Column9.DataPropertyName = "b_tip";
+            this.Column9.DataPropertyName = "B_TIPARIT";
             this.Column9.HeaderText = "Bon tip.";
             this.Column9.MinimumWidth = 40;
             this.Column9.Name = "Column9";

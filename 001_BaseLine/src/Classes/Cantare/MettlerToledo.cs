@@ -60,6 +60,7 @@ namespace BaseLine.Classes.Cantare
                         byte data;
                         DateTime start = DateTime.Now;
                         decimal retVal = 1;
+                        bool weightCleared = false;
                         // Reads until byte 3; the elapsed-time check is reached only after each
                         // byte, so a silent scale blocks on ReadByte until the port timeout.
                         while ((data = (byte)SP.ReadByte()) != 3)
@@ -68,8 +69,11 @@ namespace BaseLine.Classes.Cantare
                                 break;
                             // Clears the preset default text so only digits from the scale are
                             // collected.
-                            if (weight == "0.000")
+                            if (!weightCleared)
+                            {
                                 weight = "";
+                                weightCleared = true;
+                            }
                             tempData = Encoding.ASCII.GetString(new byte[] { data }).ToLower();
                             // "s" and "@", "t", "u" end the reading; the digits gathered so far
                             // are parsed, and unparsable text gives 0 with a message.

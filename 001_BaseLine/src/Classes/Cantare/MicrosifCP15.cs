@@ -50,8 +50,8 @@ namespace BaseLine.Classes.Cantare
                 ControlLibrary2005.Forms.Form_MessageBox.Show(exc.Message, System.Drawing.SystemIcons.Error);
                 return 0;
             }
-            // A second line starting with neither sign returns 1.
-            return 1;
+            // A second line starting with neither sign returns the default weight.
+            return defaultWeight;
         }
         public override string ReadBruteData()
         {

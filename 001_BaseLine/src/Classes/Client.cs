@@ -139,15 +139,15 @@ namespace BaseLine.Classes
                 DbTypesCustom.AddParameter(c, "@adresa", EDbCustomTypes.VarChar).Value = drvClient["adresa"].ToString().Trim();
                 DbTypesCustom.AddParameter(c, "@tel", EDbCustomTypes.VarChar).Value = drvClient["telefon"].ToString().Trim();
                 // Discount and card are passed as trimmed strings, and the provider has to convert
-                // them to numbers. An empty value here has no fallback, unlike the insert branch.
-                DbTypesCustom.AddParameter(c, "@discount", EDbCustomTypes.Decimal).Value = drvClient["discount"].ToString().Trim();
+                // them to numbers. An empty discount is sent as null and an empty card as 0.
+                DbTypesCustom.AddParameter(c, "@discount", EDbCustomTypes.Decimal).Value = string.IsNullOrEmpty(drvClient["discount"].ToString().Trim()) ? (object)DBNull.Value : drvClient["discount"].ToString().Trim();
                 DbTypesCustom.AddParameter(c, "@delegat", EDbCustomTypes.VarChar).Value = drvClient["delegat"].ToString().Trim();
                 DbTypesCustom.AddParameter(c, "@bi_serie", EDbCustomTypes.VarChar).Value = drvClient["bi_serie"].ToString().Trim();
                 DbTypesCustom.AddParameter(c, "@bi_numar", EDbCustomTypes.VarChar).Value = drvClient["bi_numar"].ToString().Trim();
                 DbTypesCustom.AddParameter(c, "@bi_pol", EDbCustomTypes.VarChar).Value = drvClient["bi_pol"].ToString().Trim();
                 DbTypesCustom.AddParameter(c, "@masina", EDbCustomTypes.VarChar).Value = drvClient["masina"].ToString().Trim();
                 DbTypesCustom.AddParameter(c, "@tara", EDbCustomTypes.VarChar).Value = drvClient["tara"].ToString().Trim();
-                DbTypesCustom.AddParameter(c, "@cb_card", EDbCustomTypes.Numeric).Value = drvClient["cb_card"].ToString().Trim();
+                DbTypesCustom.AddParameter(c, "@cb_card", EDbCustomTypes.Numeric).Value = string.IsNullOrEmpty(drvClient["cb_card"].ToString().Trim()) ? (object)0 : drvClient["cb_card"].ToString().Trim();
                 DbTypesCustom.AddParameter(c, "@cod", EDbCustomTypes.VarChar).Value = drvClient["cod"].ToString().Trim();
             }
 

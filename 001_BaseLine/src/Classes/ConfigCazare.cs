@@ -202,14 +202,14 @@ namespace BaseLine.Classes
             }
             if (dt.Rows.Count == 0)
             {
-                // The seeded row stores 9 as the tax percent. The in-memory value stays at 1 until
-                // the next Load, so the first run and later runs can differ. MOD_CALCUL_TAXA is
-                // not set in this insert.
+                // The seeded row stores 9 as the tax percent, and the in-memory value is set to
+                // match it. MOD_CALCUL_TAXA is not set in this insert.
                 myCommand.CommandText = "INSERT INTO config_cazare(ID, PROCENT_TAXA, MOD_APLICARE_TAXA, COD_ARTICOL_TAXA, DENUMIRE_ARTICOL_TAXA, UM_ARTICOL_TAXA, CONT_VEN_ARTICOL_TAXA,tax_included,COD_ARTICOL_tarif, DENUMIRE_ARTICOL_tarif, UM_ARTICOL_tarif, CONT_VEN_ARTICOL_tarif,tva,serie_facturi) VALUES(1,9, 0, '', '', '', '446',0,'','','','',9,'')";
                 ControlLibrary2005.Functions.CommonFunctions.OpenConnection(myCommand.Connection);
                 myCommand.ExecuteNonQuery();
                 if(currentState == ConnectionState.Closed)
                     ControlLibrary2005.Functions.CommonFunctions.CloseConnection(myCommand.Connection);
+                ProcentTaxa = 9;
                 _loaded = true;
             }
             else
@@ -256,8 +256,9 @@ namespace BaseLine.Classes
             dt.Columns.Add("cont_ven");
             dt.Columns.Add("use",typeof(short));
 
-            // NN is added before the load. Because the table has no primary key, Upsert appends
-            // rows instead of merging them, so a stored NN row shows up twice.
+            // NN is added before the load. With cod as the primary key, Upsert merges a stored
+            // NN row into it, so the stored definition replaces the default.
+            dt.PrimaryKey = new[] { dt.Columns["cod"] };
             dt.Rows.Add("NN", "Fara masa",0,"","","","","","","",1);
            
             ControlLibrary2005.Functions.CommonFunctions.OpenConnection(myCommand.Connection);

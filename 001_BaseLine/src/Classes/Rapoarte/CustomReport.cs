@@ -421,8 +421,8 @@ namespace BaseLine.Classes.Rapoarte
                                     // On overflow inside a non-details section, _topOffSet becomes
                                     // minus the field's Top so that on the next page this field
                                     // lands at y = 0. Example: a field at Top 120 is drawn at 120
-                                    // + (-120) = 0. The negative value is reset to 0 once the
-                                    // section finishes.
+                                    // + (-120) = 0. Once the section finishes, the offset moves
+                                    // past its remaining part.
                                     _topOffSet = -field.Value.Top;
                                     _printEventArgs.HasMorePages = true;
                                     _pageCount++;
@@ -433,11 +433,11 @@ namespace BaseLine.Classes.Rapoarte
                         }
 
 
-                        // A negative offset marks a section that resumed after a page break; it is
-                        // cleared rather than advanced. Otherwise the section's height is added so
-                        // the next section starts below it.
+                        // A negative offset marks a section that resumed after a page break; the
+                        // offset then moves past the remaining part. Otherwise the section's height
+                        // is added so the next section starts below it.
                         if (_topOffSet < 0)
-                            _topOffSet = 0;
+                            _topOffSet = _lastPrintedSectionHeight;
                         else
                             _topOffSet += _lastPrintedSectionHeight;
 
@@ -460,6 +460,7 @@ namespace BaseLine.Classes.Rapoarte
                     foreach (var section in _sectionSettings[sectiune])
                     {
                         section.Value.SectionHeight = section.Value.Height;
+                        section.Value.Supress = false;
                         // Details sections are reset to unprinted before every row, since the same
                         // sections are drawn once per row.
                         section.Value.Printed = false; // i added this because whenever I print first or fooeter section to print the details. the details will not display 
@@ -493,8 +494,9 @@ namespace BaseLine.Classes.Rapoarte
 
                     // The whole row (all unsuppressed details sections) must fit. Unlike header
                     // and footer, a detail row is never split; it moves entirely to the next page,
-                    // which starts at offset 0.
-                    if (printableArea.Height < (_topOffSet + currentRowPrintHeight + printableArea.Y))//PAGE OVERFLOW
+                    // which starts at offset 0. A row that does not fit even on an empty page is
+                    // printed there anyway.
+                    if (_topOffSet > 0 && printableArea.Height < (_topOffSet + currentRowPrintHeight + printableArea.Y))//PAGE OVERFLOW
                     {
                         _topOffSet = 0;
                         _printEventArgs.HasMorePages = true;
@@ -537,6 +539,7 @@ namespace BaseLine.Classes.Rapoarte
         {
             rField.Brush = _sectionSettings[rField.SectionType][rField.SectionName].Brush;
             rField.PrintHeight = rField.Height;
+            _printFieldEventArgs.Cancel = false;
             if (!_printFieldEventArgs.Cancel)
             {
                 switch (rField.ReportFieldKind)

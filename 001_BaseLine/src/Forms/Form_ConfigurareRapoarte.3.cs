@@ -168,8 +168,8 @@ namespace BaseLine.Forms
         {
             short isDefault = 0;
 
-            if (reportField.ReportName == "Comanda" && reportField.FieldName == "PRETARTICOL_TEXT"
-                || reportField.FieldName == "PRETARTICOL_VALOARE")
+            if (reportField.ReportName == "Comanda" && (reportField.FieldName == "PRETARTICOL_TEXT"
+                || reportField.FieldName == "PRETARTICOL_VALOARE"))
             {
                 isDefault = 1;
             }

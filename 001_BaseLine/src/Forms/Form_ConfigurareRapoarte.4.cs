@@ -76,6 +76,8 @@ namespace BaseLine.Forms
         }
         private void multiColumnComboboxEx_Imprimante_SelectedValueChanged(object sender, EventArgs e)
         {
+            if (multiColumnComboboxEx_Imprimante.SelectedValue == null)
+                return;
             // The printer name is stored before the refresh, so the previews below use the new
             // printer.
             rapoarte[_currentReport].PrinterName = multiColumnComboboxEx_Imprimante.SelectedValue.ToString();

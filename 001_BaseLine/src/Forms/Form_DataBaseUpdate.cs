@@ -198,8 +198,8 @@ namespace BaseLine.Forms
                 FileInfo fiProd = new FileInfo(Path.GetFullPath(globalShare.GetDataDirectory() + "\\data.fdb"));
 
                 // The file length is squeezed into an int. A data file over int.MaxValue bytes
-                // (about 2 GiB) makes int.Parse throw, and the backup reports failure.
-                FbBackupFile fb = new FbBackupFile(file_destinatie, int.Parse(fiProd.Length.ToString()));
+                // (about 2 GiB) is passed as int.MaxValue.
+                FbBackupFile fb = new FbBackupFile(file_destinatie, (int)Math.Min(fiProd.Length, (long)int.MaxValue));
 
                 fbBackup.ConnectionString = globalShare.GetDataConnectionServer().ConnectionString;
 

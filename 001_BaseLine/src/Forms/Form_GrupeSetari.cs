@@ -243,7 +243,7 @@ namespace BaseLine.Forms
             // "" it keeps codes without a dot, such as "01". With "01" it keeps "01.02" but not
             // "01.02.03", because the text after "01." must hold no dot.
             return dtGrupe.AsEnumerable()
-                    .Where(grupa => (codGrupa != string.Empty ? grupa["COD"].ToString().StartsWith(codGrupa) && grupa["COD"].ToString().Contains(".") : true) && !grupa["COD"].ToString().Remove(0, Math.Min(codGrupa.Length + 1, grupa["COD"].ToString().Length)).Contains("."))
+                    .Where(grupa => (codGrupa != string.Empty ? grupa["COD"].ToString().StartsWith(codGrupa + ".") && grupa["COD"].ToString().Contains(".") : true) && !grupa["COD"].ToString().Remove(0, Math.Min(codGrupa.Length + 1, grupa["COD"].ToString().Length)).Contains("."))
                     .OrderBy(p => p["prioritate"]).ToArray();
         }
 
@@ -299,9 +299,9 @@ namespace BaseLine.Forms
                     if (arboreGrupe[nivelArbore].Key != codGrupa)
                         arboreGrupe.RemoveAt(nivelArbore);
 
-                // A group is opened only when it has at least two subgroups. Otherwise the
+                // A group is opened only when it has at least one subgroup. Otherwise the
                 // double-click only selects it.
-                if (subcomenzi.Count() > 1)
+                if (subcomenzi.Count() > 0)
                 {
                     nivelArbore++;
 

@@ -217,10 +217,10 @@ namespace BaseLine.Forms
             dS_Hotel.CAMERE_REZERVARI.Load(cmd.ExecuteReader());
             CommonFunctions.CloseConnection(cmd.Connection);
 
-            // The details join matches payments by cr.id and not by the group id, so with the
-            // payment date filter a grouped room can appear in the header list but have no details
-            // loaded. Rows of tip 'P' and 'S' are left out.
-            cmd.CommandText = @"SELECT crd.* from camere_rezervari_detalii crd inner join camere_rezervari cr on crd.id_rezervare=cr.id left join (select ri1.id_rezervare,max(ri1.data) as data_incasare from rezervari_incasari ri1 group by ri1.id_rezervare) ri on ri.id_rezervare=cr.id WHERE " + strFitru + " AND crd.tip!='P' AND crd.tip!='S' order by crd.id";
+            // The details join repeats the header join to the grouped first payment date, so the
+            // same reservations pass strFitru here as in the header list. Rows of tip 'P' and 'S'
+            // are left out.
+            cmd.CommandText = @"SELECT crd.* from camere_rezervari_detalii crd inner join camere_rezervari cr on crd.id_rezervare=cr.id left join (select ri1.id_rezervare,min(ri1.data) as data_incasare from rezervari_incasari ri1 group by ri1.id_rezervare) ri on ri.id_rezervare=IIF(coalesce(cr.id_grup,0)=0,cr.id,cr.id_grup) WHERE " + strFitru + " AND crd.tip!='P' AND crd.tip!='S' order by crd.id";
             CommonFunctions.OpenConnection(cmd.Connection);
             dS_Hotel.CAMERE_REZERVARI_DETALII.Load(cmd.ExecuteReader());
             CommonFunctions.CloseConnection(cmd.Connection);

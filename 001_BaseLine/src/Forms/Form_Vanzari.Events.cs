@@ -122,14 +122,15 @@ namespace BaseLine.Forms
                  (from factura in facturi
                   group factura by new
                   {
-                      // State is not part of this key, so when two first-pass groups merge, the
-                      // protocol, consumption and other-payment flags come from whichever group
-                      // comes first.
+                      // The other-payment flag is part of this key, so other-payment (M) documents
+                      // never merge with ordinary ones; the remaining flags come from whichever
+                      // group comes first.
                       data = factura.Data,
                       tip = factura.Tip.Trim(),
                       cod_client = factura.CodClient,
                       denumire_client = factura.DenumireClient,
                       cont_client = factura.ContClient,
+                      alte_modalitati = factura.IsAlteModalitatiIncasare,
                   }
                  into groupResult
                  select new BaseLine.Classes.FacturaSAGA()

@@ -414,6 +414,8 @@ namespace BaseLine.Forms
             // first click then sets it to true.
             if (e.ColumnIndex == 0)
             {
+                if (e.RowIndex < 0)
+                    return;
                 //selectie
                 extendedDataGridView_Iesiri[e.ColumnIndex, e.RowIndex].Value = !extendedDataGridView_Iesiri[e.ColumnIndex, e.RowIndex].Value.ParseBoolObject();
                 extendedDataGridView_Iesiri.EndEdit();

@@ -70,6 +70,11 @@ namespace BaseLine.UserControls
 
         private void textBoxEx_DimensiuneFont_TextChanged( object sender , EventArgs e )
         {
+            float size;
+            if (!float.TryParse(textBoxEx_DimensiuneFont.Text , out size))
+            {
+                return;
+            }
             UpdateObiect();
         }
 

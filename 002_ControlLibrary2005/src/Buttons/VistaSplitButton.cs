@@ -83,7 +83,7 @@ namespace ControlLibrary2005.Buttons
 					if (!SplitMenu.Visible)
 					{
 						
-						// A close of the menu sets this flag, so the arrow press that arrives
+						// A close of the menu by a click on the arrow sets this flag, so the arrow press that arrives
 						// after the menu has closed itself is consumed here instead of reopening
 						// it; the flag is cleared either way.
 						if (!_skipOpen)
@@ -172,7 +172,8 @@ namespace ControlLibrary2005.Buttons
 
 		private void _splitMenu_Closed(object sender, ToolStripDropDownClosedEventArgs e)
 		{
-			_skipOpen = true;
+			_skipOpen = e.CloseReason == ToolStripDropDownCloseReason.AppClicked
+				&& dropDownRectangle.Contains(PointToClient(Control.MousePosition));
 		}
 
 		[Category("Appearance"), DefaultValue(typeof(Color), "White"), Description("The color of the arrow ")]

@@ -471,7 +471,6 @@ namespace ControlLibrary2005.ComboBoxes
                 }
                 else 
                 {
-                    OnDropDown(new EventArgs());
                     ShowPopup();
                 }
 

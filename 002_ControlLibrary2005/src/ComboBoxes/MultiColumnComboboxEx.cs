@@ -492,7 +492,7 @@ namespace ControlLibrary2005.ComboBoxes
                 }
                 // The Find result goes straight to Position, including -1 when no row matches.
                 DataGridViewCombobox.BS.Position = index;
-                if (DataGridViewCombobox.BS.Position != -1)
+                if (DataGridViewCombobox.BS.Position != -1 && DisplayMember != string.Empty)
                 {
                     _changingText = true;
                     Text = (DataGridViewCombobox.BS.Current as DataRowView)[DisplayMember].ToString().Trim();

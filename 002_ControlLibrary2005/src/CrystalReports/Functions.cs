@@ -15,7 +15,7 @@ namespace ControlLibrary2005.CrystalReports
             }
             
             // 56.7 twips per millimetre, so 10 mm gives 567 twips.
-            return Convert.ToInt32((int.Parse(milimeters.ToString()) * 56.7));
+            return Convert.ToInt32((Convert.ToDouble(milimeters) * 56.7));
         }
 
         public static int PixelsToTwips(object pixels)
@@ -26,7 +26,7 @@ namespace ControlLibrary2005.CrystalReports
             }
 
             // 14.4 twips per pixel, so 100 pixels give 1440 twips.
-            return Convert.ToInt32((int.Parse(pixels.ToString()) * 14.4));
+            return Convert.ToInt32((Convert.ToDouble(pixels) * 14.4));
         }
 
         public static int TwipsToPixels(object twips)
@@ -38,7 +38,7 @@ namespace ControlLibrary2005.CrystalReports
 
             // Convert.ToInt32 rounds halves to even, so 36 twips (2.5 pixels) gives 2 and 54 twips
             // (3.75 pixels) gives 4.
-            return Convert.ToInt32((int.Parse(twips.ToString()) / 14.4));
+            return Convert.ToInt32((Convert.ToDouble(twips) / 14.4));
         }
 
         public static decimal TwipsToInches(object twips)
@@ -49,7 +49,7 @@ namespace ControlLibrary2005.CrystalReports
             }
 
             // 1440 twips per inch, so 720 twips give 0.5.
-            return Convert.ToDecimal((int.Parse(twips.ToString()) / 1440m));
+            return Convert.ToDecimal((Convert.ToDecimal(twips) / 1440m));
         }
 
         public static void InitializeReportParameters(ReportClass report)

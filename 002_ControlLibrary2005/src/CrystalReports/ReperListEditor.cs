@@ -59,7 +59,7 @@ namespace ControlLibrary2005.CrystalReports
             {
                 return;
             }
-            reper.DeltaPoint = new Point(reper.Location.X - reper.ParentReper.Location.X-reper.Width, reper.Location.Y - reper.ParentReper.Location.Y);
+            reper.DeltaPoint = new Point(reper.Location.X - reper.ParentReper.Location.X-reper.ParentReper.Width, reper.Location.Y - reper.ParentReper.Location.Y);
 
         }
 

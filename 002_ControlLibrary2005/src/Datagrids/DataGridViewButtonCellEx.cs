@@ -86,6 +86,8 @@ namespace ControlLibrary2005.Datagrids
                 return;
             }
 
+            Font originalFont = cellStyle.Font;
+
             // Bold needs a bound column (non-empty DataPropertyName) and a value that is not null,
             // DBNull or whitespace. A value of "  " paints regular.
             if (this.DrawTextBoldWhenCellHasValue && this.OwningColumn.DataPropertyName != string.Empty && value != null && value != DBNull.Value && value.ToString().Trim() != string.Empty)
@@ -131,13 +133,17 @@ namespace ControlLibrary2005.Datagrids
 
                     // Uses the grid's font and GrayText, so the bold choice above never shows on a
                     // hidden cell.
-                    TextRenderer.DrawText(graphics, (string) FormattedValue, DataGridView.Font, textBounds, SystemColors.GrayText);
+                    TextRenderer.DrawText(graphics, (string) formattedValue, DataGridView.Font, textBounds, SystemColors.GrayText);
                 }
             }
             else
             {
                 base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
             }
+
+            Font paintFont = cellStyle.Font;
+            cellStyle.Font = originalFont;
+            paintFont.Dispose();
         }
     }
 

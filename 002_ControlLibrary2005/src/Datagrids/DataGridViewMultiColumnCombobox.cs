@@ -62,8 +62,10 @@ namespace ControlLibrary2005.Datagrids
             }
             set
             {
-                // BS is built once from the first non-null DataSource. Assigning a new DataSource
-                // later does not rebuild it.
+                // BS is built lazily from DataSource. Assigning a different DataSource drops it so
+                // the next read rebuilds it from the new source.
+                if (!ReferenceEquals(_dataSource, value))
+                    _bs = null;
                 _dataSource = value;
             }
         }
@@ -274,7 +276,7 @@ namespace ControlLibrary2005.Datagrids
             {
                 try
                 {
-                    // Built lazily, once. A null DataSource yields null. If construction throws,
+                    // Built lazily, once per DataSource. A null DataSource yields null. If construction throws,
                     // null is returned and the next read tries again, because _bs stays null.
                     if (DataSource != null && _bs == null)
                     {

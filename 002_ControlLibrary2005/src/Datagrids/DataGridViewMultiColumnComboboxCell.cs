@@ -142,17 +142,29 @@ namespace ControlLibrary2005.Datagrids
         }
 
         /// <summary>
-        /// A non-null, non-DBNull cached text is returned without looking at value. OnValidated
-        /// clears and resets it after a selection.
+        /// A non-null, non-DBNull cached text is returned only for the row and value it was made
+        /// for. OnValidated clears and resets it after a selection.
         /// </summary>
         public object FormatedValueNew;
+        private object formattedFor;
+        private int formattedForRow = -1;
+        private object formattedForValue;
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {
             object retVal = value;
 
             if (FormatedValueNew != null && !(FormatedValueNew is DBNull))
             {
-                return FormatedValueNew;
+                if (!object.ReferenceEquals(FormatedValueNew, formattedFor))
+                {
+                    formattedFor = FormatedValueNew;
+                    formattedForRow = rowIndex;
+                    formattedForValue = value;
+                }
+                if (rowIndex == formattedForRow && object.Equals(value, formattedForValue))
+                {
+                    return FormatedValueNew;
+                }
             }
             try
             {
@@ -215,6 +227,9 @@ namespace ControlLibrary2005.Datagrids
                 // Only a fully computed result is cached. Every early return and caught exception
                 // leaves the cache as it was.
                 FormatedValueNew = retVal;
+                formattedFor = retVal;
+                formattedForRow = rowIndex;
+                formattedForValue = value;
                 return retVal;
             }
             catch (Exception)

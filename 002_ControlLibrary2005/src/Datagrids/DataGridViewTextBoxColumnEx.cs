@@ -23,10 +23,10 @@ namespace ControlLibrary2005.Datagrids
       get { return base.CellTemplate; }
       set
       {
-        // Null passes. Otherwise the template's type must be one that DataGridViewTextBoxCellEx is
-        // assignable to.
+        // Null passes. Otherwise the template's type must be DataGridViewTextBoxCellEx or a type
+        // derived from it.
         if (value != null &&
-            !value.GetType().IsAssignableFrom(typeof(DataGridViewTextBoxCellEx)))
+            !typeof(DataGridViewTextBoxCellEx).IsAssignableFrom(value.GetType()))
         {
           throw new InvalidCastException("Must be a DataGridViewTextBoxCellEx");
         }

@@ -71,6 +71,8 @@ namespace ControlLibrary2005.Forms
                     break;
 
                 case MessageBoxButtons.AcceptRenunt:
+                    this.vistaButton_Accept.Text = "Accept";
+                    this.vistaButton_Renunt.Text = "Renunt";
                     this.CancelButton = this.vistaButton_Renunt;
                     this.vistaButton_Retry.Visible = false;
                     this.tableLayoutPanel_Butoane.ColumnStyles.RemoveAt(5);
@@ -128,7 +130,7 @@ namespace ControlLibrary2005.Forms
             // text 130.4 high becomes 131, plus the 45 button panel and 10 + 10 padding, giving
             // 196. The +1 keeps the cast's truncation from cutting off the fractional pixel.
             if (_textSize.Height > this.label_Message.Height - this.label_Message.Padding.Top - this.label_Message.Padding.Bottom)
-                this.Height = (int)(_textSize.Height + 1) + this.tableLayoutPanel_Butoane.Height + this.label_Message.Padding.Top + this.label_Message.Padding.Bottom;
+                this.ClientSize = new Size(this.ClientSize.Width, (int)(_textSize.Height + 1) + this.tableLayoutPanel_Butoane.Height + this.label_Message.Padding.Top + this.label_Message.Padding.Bottom);
 
             // For example, text 400.2 wide becomes 401, plus the 40 icon label, 15 + 10 padding
             // and 15, giving 481.

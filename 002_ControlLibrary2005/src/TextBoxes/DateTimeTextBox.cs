@@ -40,8 +40,8 @@ namespace ControlLibrary2005.TextBoxes
             int index = this.SelectionStart;  //retinerea pozitiei cursorului
             number = e.KeyChar; //retinrea codului caracterului            
          
-            // At position 10 there is no placeholder left to overwrite, and Substring would throw.
-            if (this.SelectionStart == this.MaxLength) //la ultimul caracter
+            // At the end of the text there is no placeholder left to overwrite, and Substring would throw.
+            if (this.SelectionStart >= this.Text.Length) //la ultimul caracter
             {
                 e.Handled = true; //nu se mai face nimic
                 return;
@@ -79,9 +79,11 @@ namespace ControlLibrary2005.TextBoxes
                 //daca se sterge caracterul la care este cursorul ramane la acelasi loc
                 //altfel se mai scade cu 1 pentru ca se scoate caracterul dinaintea cursorului
                 if (e.KeyCode == System.Windows.Forms.Keys.Back && index > 0)
-                    index--;
+                {
+                    if (this.SelectionLength == 0) index--;
+                }
                 else if(e.KeyCode!=System.Windows.Forms.Keys.Delete){e.Handled = true; return; }
-                if (index == this.MaxLength)
+                if (index >= Text.Length)
                     return;
                 int length = this.SelectionLength;
                 if (length == 0)
@@ -139,7 +141,7 @@ namespace ControlLibrary2005.TextBoxes
 
             // The caret is moved past a dot. At the end it steps back one place so later Substring
             // calls stay in range.
-            if (this.SelectionStart != this.MaxLength) //verifica daca nu e ultimul caracter
+            if (this.SelectionStart < Text.Length) //verifica daca nu e ultimul caracter
             {
                 if (Text.Substring(this.SelectionStart, 1) == ".") //verifica caractere selectate de . si se treace 
                 {                                                 //peste ele

@@ -165,8 +165,10 @@ namespace ControlLibrary2005.UserControls
 
 		// Start is set first because the end day comes from LastDayOfMonth of the new start. Month
 		// 2, year 2012 gives a start of 01.02.2012.
-		dateTimePicker_DataInceput.Value = new DateTime(An.Value, Luna.Value, 1);
-		dateTimePicker_DataSfarsit.Value = new DateTime(An.Value, Luna.Value, ControlLibrary2005.Functions.CommonFunctions.LastDayOfMonth(DataInceput));
+		int an = An.Value;
+		int luna = Luna.Value;
+		dateTimePicker_DataInceput.Value = new DateTime(an, luna, 1);
+		dateTimePicker_DataSfarsit.Value = new DateTime(an, luna, ControlLibrary2005.Functions.CommonFunctions.LastDayOfMonth(DataInceput));
 
 		OnValueChanged(new ValueChangedEventArgs(DataInceput, DataSfarsit, Luna, An));
 	}

@@ -143,8 +143,10 @@ namespace ControlLibrary2005.UserControls
 				comboBox_Luna.SelectedIndex = DateTime.Today.Month;
 
 			// Start before end, because the end day is computed from the new start.
-			dateTimePicker_DataInceput.Value = new DateTime(An.Value, Luna.Value, 1);
-			dateTimePicker_DataSfarsit.Value = new DateTime(An.Value, Luna.Value, ControlLibrary2005.Functions.CommonFunctions.LastDayOfMonth(DataInceput));
+			int an = An.Value;
+			int luna = Luna.Value;
+			dateTimePicker_DataInceput.Value = new DateTime(an, luna, 1);
+			dateTimePicker_DataSfarsit.Value = new DateTime(an, luna, ControlLibrary2005.Functions.CommonFunctions.LastDayOfMonth(DataInceput));
 
 			OnValueChanged(new ValueChangedEventArgs(DataInceput, DataSfarsit, Luna, An));
 		}

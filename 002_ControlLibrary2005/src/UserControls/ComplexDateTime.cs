@@ -367,6 +367,7 @@ namespace ControlLibrary2005.UserControls
             }
             catch
             {
+                _suspendChange = false;
                 return;
             }
 

@@ -26,7 +26,7 @@ namespace ControlLibrary2005.Datagrids
             }
             set
             {
-                if (value != null && !value.GetType().IsAssignableFrom(typeof(DataGridViewButtonCellEx)))
+                if (value != null && !typeof(DataGridViewButtonCellEx).IsAssignableFrom(value.GetType()))
                 {
                     throw new InvalidCastException("Must be a DataGridViewButtonCellEx");
                 }

@@ -38,7 +38,7 @@ namespace ControlLibrary2005.Datagrids
             set
             {
                 // Ensure that the cell used for the template is a DataGridViewMultiColumnComboboxCell.
-                if (value != null && !value.GetType().IsAssignableFrom(typeof(DataGridViewMultiColumnComboboxCell)))
+                if (value != null && !typeof(DataGridViewMultiColumnComboboxCell).IsAssignableFrom(value.GetType()))
                 {
                     throw new System.InvalidCastException("Must be a DataGridViewMultiColumnComboboxCell");
                 }

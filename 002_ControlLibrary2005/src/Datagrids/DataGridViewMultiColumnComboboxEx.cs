@@ -27,11 +27,9 @@ namespace ControlLibrary2005.Datagrids
             {
                 if (value != null)
                 {
-                    // The check is reversed from the usual direction: it passes only when the
-                    // given cell's type is DataGridViewMultiColumnComboboxExCell or one of its
-                    // base types, so a subclass of that cell is rejected. Null is allowed and
-                    // clears the template.
-                    if (!value.GetType().IsAssignableFrom(typeof(DataGridViewMultiColumnComboboxExCell)))
+                    // It passes only when the given cell is a DataGridViewMultiColumnComboboxExCell
+                    // or derives from it. Null is allowed and clears the template.
+                    if (!typeof(DataGridViewMultiColumnComboboxExCell).IsAssignableFrom(value.GetType()))
                     {
                         throw new InvalidCastException("Must be a DataGridViewMultiColumnComboboxExCell");
                     }

@@ -76,6 +76,7 @@ namespace BaseLine.Classes.Cantare
 
                     byte data;
                     DateTime start = DateTime.Now;
+                    bool weightCleared = false;
                     // Starts at 1, but TryParse resets it to 0 when the text does not parse, so a
                     // failed read returns 0 after the message.
                     decimal retVal = 1;
@@ -87,8 +88,11 @@ namespace BaseLine.Classes.Cantare
                             break;
                         // Drops the preset default text on the first byte so received digits are
                         // not appended after it.
-                        if (weight == "0.000")
+                        if (!weightCleared)
+                        {
                             weight = "";
+                            weightCleared = true;
+                        }
                         tempData = Encoding.ASCII.GetString(new byte[] { data }).ToLower();
                         if (tempData == "s")
                         {

@@ -53,13 +53,17 @@ namespace BaseLine.Classes.Cantare
                     SP.Write(new byte[] { 17 }, 0, 1);
                     byte data;
                     DateTime start = DateTime.Now;
+                    bool weightCleared = false;
                     bool doPort = false;
                     while ((data = (byte)SP.ReadByte()) != 3)
                     {
                         if ((DateTime.Now - start).TotalSeconds >= 5)
                             break;
-                        if (weight == "0.000")
+                        if (!weightCleared)
+                        {
                             weight = "";
+                            weightCleared = true;
+                        }
                         tempData = Encoding.ASCII.GetString(new byte[] { data }).ToLower();
                         if (tempData == "@" || tempData == "t" || tempData == "u")
                         {

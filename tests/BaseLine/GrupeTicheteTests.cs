@@ -112,6 +112,34 @@ namespace Tests.BaseLine
             grupe.Close();
         }
 
+        /// <summary>Form_Grupe's "Setari suplimentare" button opens the group buttons' layout.</summary>
+        private static Form_GrupeSetari OpenGroupSettings()
+        {
+            LogIn();
+            Form_Grupe formGrupe = OpenFromMenu<Form_Grupe>("toolStripMenuItem_Grupe");
+            formGrupe.Controls.OfType<AMSControlEx>().Single().Items["toolStripButton_SetariSuplimentare"].PerformClick();
+            Form_GrupeSetari setari = globalShare.MainForm.MdiChildren.OfType<Form_GrupeSetari>().Single();
+            Application.DoEvents();
+            return setari;
+        }
+
+        [Fact]
+        public void AGroupWithOneSubgroupOpensOnItsSubgroupAlone()
+        {
+            foreach (string cod in new[] { "30", "30.1", "30.1.1" })
+            {
+                TestDatabase.Execute("INSERT INTO articole_grupe(cod, denumire, prioritate) VALUES(@p0, @p0, 0)", cod);
+            }
+            FlowLayoutPanel grupe = Field.Field<FlowLayoutPanel>(OpenGroupSettings(), "flowLayoutPanel_Grupe");
+            Func<string[]> shown = () => grupe.Controls.OfType<VistaRadioButtonGrupa>().Select(b => b.Tag.ToString().Trim()).ToArray();
+
+            foreach (string[] step in new[] { new[] { "30", "up", "30.1" }, new[] { "30.1", "up", "30.1.1" } })
+            {
+                Field.Raise(grupe.Controls.OfType<VistaRadioButtonGrupa>().Single(b => b.Tag.ToString().Trim() == step[0]), "OnDoubleClick", EventArgs.Empty);
+                Assert.Equal(step.Skip(1), shown());
+            }
+        }
+
         [Fact]
         public void GroupButtonsAreArrangedAndSaved()
         {
@@ -121,11 +149,7 @@ namespace Tests.BaseLine
                 TestDatabase.Execute("INSERT INTO articole_grupe(cod, denumire, prioritate) VALUES(@p0, @p1, @p2)", grupe[i].Split(':')[0], grupe[i].Split(':')[1], i);
             }
             TestDatabase.Execute("INSERT INTO articole(cod, cod_grupa) VALUES('A1', '10.1')");
-            LogIn();
-            Form_Grupe formGrupe = OpenFromMenu<Form_Grupe>("toolStripMenuItem_Grupe");
-            formGrupe.Controls.OfType<AMSControlEx>().Single().Items["toolStripButton_SetariSuplimentare"].PerformClick();
-            Form_GrupeSetari setari = globalShare.MainForm.MdiChildren.OfType<Form_GrupeSetari>().Single();
-            Application.DoEvents();
+            Form_GrupeSetari setari = OpenGroupSettings();
             Func<string, VistaRadioButtonGrupa> button = cod => Field.Field<FlowLayoutPanel>(setari, "flowLayoutPanel_Grupe").Controls
                 .OfType<VistaRadioButtonGrupa>().Single(b => b.Tag.ToString() == cod);
             Assert.Equal("Bauturi" + Environment.NewLine + "1", button("10").Text);

@@ -47,7 +47,11 @@ namespace Tests.BaseLine
             Assert.Equal("HANUL VECHI", Saga("SELECT denumire FROM conturi WHERE cont='4111.00001'"));
             Assert.Equal("HANUL VECHI", TestDatabase.Execute("SELECT denumire FROM clienti WHERE cod='00001'"));
 
+            // Discount and card cleared, as a user leaves them blank.
             client["denumire"] = "Hanul Nou";
+            client["discount"] = DBNull.Value;
+            client["cb_card"] = DBNull.Value;
+            Ui.WhenShown<global::ControlLibrary2005.Forms.Form_MessageBox>(box => box.Close());
             Assert.True(Client.UpdateClient(client));
             Assert.Equal(1, Convert.ToInt32(Saga("SELECT COUNT(*) FROM clienti")));
             Assert.Equal("HANUL NOU", Saga("SELECT denumire FROM clienti WHERE cod='00001'"));
@@ -58,18 +62,21 @@ namespace Tests.BaseLine
         public void LodgingSettingsStartFromTheirDefaultsAndMealPlansAddTheBuiltInOnes()
         {
             Assert.True(ConfigCazare.Load());
+            Assert.Equal(9m, ConfigCazare.ProcentTaxa);
             Assert.Equal(1, Convert.ToInt32(TestDatabase.Execute("SELECT COUNT(*) FROM config_cazare")));
             Assert.True(ConfigCazare.Load());
             Assert.Equal(9m, ConfigCazare.ProcentTaxa);
             Assert.Equal("446", ConfigCazare.ArticolTaxa.ContVenituri);
             Assert.Equal(ConfigCazare.CalculTaxa.Automat, ConfigCazare.ModCalculTaxa);
 
+            TestDatabase.Execute("INSERT INTO pachete_masa(cod, descriere, total, use) VALUES('NN', 'Fara masa 2', 0, 1)");
             TestDatabase.Execute("INSERT INTO pachete_masa(cod, descriere, total, use) VALUES('HB', 'Demipensiune 2', 50, 1)");
             TestDatabase.Execute("INSERT INTO pachete_masa(cod, descriere, total, use) VALUES('XX', 'Retras', 10, 0)");
             DataTable all = ConfigCazare.GetMealPlans(false);
             DataTable used = ConfigCazare.GetMealPlans(true);
             Assert.Equal(new[] { "NN", "HB", "XX", "SC", "BB", "FB", "AI" }, all.AsEnumerable().Select(r => r["cod"].ToString()));
             Assert.Equal("Demipensiune 2", all.Select("cod='HB'")[0]["descriere"]);
+            Assert.Equal("Fara masa 2", all.Select("cod='NN'")[0]["descriere"]);
             Assert.DoesNotContain("XX", used.AsEnumerable().Select(r => r["cod"].ToString()));
         }
     }

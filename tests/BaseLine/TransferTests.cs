@@ -133,6 +133,16 @@ namespace Tests.BaseLine
         }
 
         [Fact]
+        public void AnOrderPaidOtherwiseIsADocumentOfItsOwn()
+        {
+            VanzariTests.AddOrder(5, 5, "M", "C1", ieri, "Apa", 1, 4m);
+            TestDatabase.Execute("UPDATE comenzi SET tip_doc='' WHERE id=5");
+
+            Assert.Equal(new[] { "False 15", "True 4" }, Documents(OpenOnTwoDays()).Where(f => f.CodClient == "C1" && f.Data == ieri.Date)
+                .Select(f => f.IsAlteModalitatiIncasare + " " + f.Total.ToString("0")).ToArray());
+        }
+
+        [Fact]
         public void TheDocumentsOfTwoDaysAreTransferredAndListedAsGenerated()
         {
             Form_Vanzari form = OpenOnTwoDays();

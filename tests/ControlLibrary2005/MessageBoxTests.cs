@@ -14,6 +14,7 @@ namespace Tests.ControlLibrary2005
         [InlineData(Form_MessageBox.MessageBoxButtons.DaNu, "Esc", "Da|Nu", DialogResult.No)]
         [InlineData(Form_MessageBox.MessageBoxButtons.DaNuRenunt, "Esc", "Da|Nu|Renunt", DialogResult.Cancel)]
         [InlineData(Form_MessageBox.MessageBoxButtons.Accept, "Esc", "Accept", DialogResult.Yes)]
+        [InlineData(Form_MessageBox.MessageBoxButtons.AcceptRenunt, "Esc", "Accept|Renunt", DialogResult.No)]
         [InlineData(Form_MessageBox.MessageBoxButtons.Renunt, "Esc", "Renunt", DialogResult.No)]
         public void ShowsTheButtonSetAndReturnsTheAnswer(Form_MessageBox.MessageBoxButtons buttons, string press, string captions, DialogResult expected)
         {

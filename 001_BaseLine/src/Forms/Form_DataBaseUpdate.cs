@@ -199,7 +199,7 @@ namespace BaseLine.Forms
 
                 // The file length is squeezed into an int. A data file over int.MaxValue bytes
                 // (about 2 GiB) is passed as int.MaxValue.
-                FbBackupFile fb = new FbBackupFile(file_destinatie, (int)Math.Min(fiProd.Length, (long)int.MaxValue));
+                FbBackupFile fb = new FbBackupFile(file_destinatie, (int)Math.Min(fiProd.Length, int.MaxValue));
 
                 fbBackup.ConnectionString = globalShare.GetDataConnectionServer().ConnectionString;
 

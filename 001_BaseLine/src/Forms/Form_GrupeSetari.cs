@@ -243,7 +243,7 @@ namespace BaseLine.Forms
             // "" it keeps codes without a dot, such as "01". With "01" it keeps "01.02" but not
             // "01.02.03", because the text after "01." must hold no dot.
             return dtGrupe.AsEnumerable()
-                    .Where(grupa => (codGrupa != string.Empty ? grupa["COD"].ToString().StartsWith(codGrupa + ".") && grupa["COD"].ToString().Contains(".") : true) && !grupa["COD"].ToString().Remove(0, Math.Min(codGrupa.Length + 1, grupa["COD"].ToString().Length)).Contains("."))
+                    .Where(grupa => (codGrupa != string.Empty ? grupa["COD"].ToString().StartsWith(codGrupa + ".") : true) && !grupa["COD"].ToString().Remove(0, Math.Min(codGrupa.Length + 1, grupa["COD"].ToString().Length)).Contains("."))
                     .OrderBy(p => p["prioritate"]).ToArray();
         }
 

@@ -77,6 +77,29 @@ namespace Tests.BaseLine
         }
 
         [Fact]
+        public void AFailedBackUpLetsTheNextOneRun()
+        {
+            string failed = null, message = null;
+            Ui.WhenShown<Form_SalvareRestaurare>(form =>
+            {
+                // No file can be made in /proc, so the copy to the second location fails.
+                Controls.Field<TextBox>(form, "txt_Locatie").Text = "/proc";
+                CheckBox copy = Controls.Field<CheckBox>(form, "chk_SalveazaDateleInAltaLocatie");
+                copy.Checked = true;
+                Ui.WhenShown<MessageBoxForm>(box => { failed = Controls.Field<Label>(box, "label_Message").Text; box.Close(); });
+                Controls.Field<VistaButton>(form, "vistaButton1").PerformClick();
+                copy.Checked = false;
+                Ui.WhenShown<MessageBoxForm>(box => { message = Controls.Field<Label>(box, "label_Message").Text; box.Close(); });
+                Controls.Field<VistaButton>(form, "vistaButton1").PerformClick();
+                if (form.Visible) form.Close();
+            });
+            OpenFromMenu("toolStripMenuItem_SalvareRestaurare");
+
+            Assert.NotNull(failed);
+            Assert.Equal("Salvarea datelor a fost facuta cu succes!", message);
+        }
+
+        [Fact]
         public void TheListDatesAnArchiveByItsName()
         {
             BackUp();

@@ -75,7 +75,7 @@ namespace BaseLine.Forms
         private void btn_SalveazaBD_Click(object sender, EventArgs e)
         {
             // A second click while a backup or restore is running is ignored; the flag is cleared
-            // only by the end-of-job service messages.
+            // by the end-of-job service messages, or by a backup that fails.
             if (workInProgress) return;
 
             txt_BackupInfo.Clear();
@@ -120,6 +120,7 @@ namespace BaseLine.Forms
             }
             catch (Exception ex)
             {
+                workInProgress = false;
                 Form_MessageBox.Show(ex.Message, SystemIcons.Error);                
                 return false;
             }

@@ -10,6 +10,8 @@ using BaseLine.Classes.User_Autentication;
 using BaseLine.Forms;
 using BaseLine.Properties;
 using MessageBoxForm = ControlLibrary2005.Forms.Form_MessageBox;
+using VistaButton = global::ControlLibrary2005.Buttons.VistaButton;
+using Controls = Tests.ControlLibrary2005.Ui;
 
 namespace Tests.BaseLine
 {
@@ -79,7 +81,9 @@ namespace Tests.BaseLine
 
             Assert.Equal(1, rows);
             Assert.Equal("setup", File.ReadAllText(setup));
-            Process updater = Process.GetProcesses().FirstOrDefault(p => CommandLine(p).Contains("UpdateProgram.exe\0" + globalShare.ProductName));
+            // Just started, the updater may not have its own command line yet.
+            Process updater = null;
+            SerialDevice.WaitFor(() => (updater = Process.GetProcesses().FirstOrDefault(p => CommandLine(p).Contains("UpdateProgram.exe\0" + globalShare.ProductName))) != null);
             Assert.NotNull(updater);
             updater.Kill();
         }
@@ -117,6 +121,47 @@ namespace Tests.BaseLine
 
             Assert.True(reported);
             Assert.Equal(DialogResult.Cancel, result);
+        }
+
+        [Fact]
+        public void ACancelledDownloadStops()
+        {
+            // A server whose file comes in 40 pieces, 0.1 s apart.
+            Directory.CreateDirectory(served);
+            File.WriteAllText(Path.Combine(served, "slow.py"), "import http.server, sys, time\n" +
+                "class Slow(http.server.BaseHTTPRequestHandler):\n" +
+                "    def do_GET(self):\n" +
+                "        self.send_response(200)\n" +
+                "        self.send_header('Content-Length', str(40 * 65536))\n" +
+                "        self.end_headers()\n" +
+                "        for i in range(40):\n" +
+                "            self.wfile.write(b'x' * 65536)\n" +
+                "            self.wfile.flush()\n" +
+                "            time.sleep(0.1)\n" +
+                "http.server.ThreadingHTTPServer(('127.0.0.1', int(sys.argv[1])), Slow).serve_forever()\n");
+            int port = new Random().Next(20000, 30000);
+            server = Process.Start(new ProcessStartInfo("python3", Path.Combine(served, "slow.py") + " " + port) { UseShellExecute = false, RedirectStandardError = true });
+            for (int i = 0; i < 50; i++)
+            {
+                try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); break; }
+                catch (System.Net.Sockets.SocketException) { System.Threading.Thread.Sleep(100); }
+            }
+            string file = Path.Combine(globalShare.GetDownloadDirectory(), "Slow.exe");
+
+            Ui.WhenShown<Form_Download>(form => Controls.Field<VistaButton>(form, "vistaButton_Renunt").PerformClick());
+            using (Form_Download download = new Form_Download("http://127.0.0.1:" + port + "/Slow.exe"))
+            {
+                Assert.Equal(DialogResult.Cancel, download.ShowDialog());
+                System.ComponentModel.BackgroundWorker worker = Controls.Field<System.ComponentModel.BackgroundWorker>(download, "backgroundWorker_Download");
+                for (int i = 0; i < 300 && worker.IsBusy; i++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                    Application.DoEvents();
+                }
+            }
+
+            Assert.True(new FileInfo(file).Length < 40 * 65536);
+            File.Delete(file);
         }
 
         public void Dispose()

@@ -63,6 +63,13 @@ namespace BaseLine.Forms
                         byte[] buffer = new byte[81920];
                         while ((Length = stream.Read(buffer, 0, buffer.Length)) > 0)
                         {
+                            // Renunt asks the worker to stop; the part already written stays.
+                            if (backgroundWorker_Download.CancellationPending)
+                            {
+                                e.Cancel = true;
+                                break;
+                            }
+
                             //Aici este descarcare
                             writeStream.Write(buffer, 0, Length);
 
@@ -126,6 +133,7 @@ namespace BaseLine.Forms
 
         private void vistaButton_Renunt_Click(object sender, EventArgs e)
         {
+            backgroundWorker_Download.CancelAsync();
             DialogResult = DialogResult.Cancel;
         }
 

@@ -9,6 +9,8 @@ The weight, in kg, comes on stdin one line at a time ("1.25"); the device encode
   grams       MicrosifCP15: sends "+1250 g" lines on its own
   zeros       Digi_DS_782 continuous (0001): sends "001.250" lines on its own
   kg          Bizerba, GenericScale continuous (0001): sends "1,250kg" lines on its own
+  tabs        Bizerba, GenericScale, Digi_DS_782 continuous: sends "1.250<TAB>kg<TAB>G" lines on its own
+  g           GenericScale continuous: sends "1250g" lines on its own
   cas         Digi_DS_782, GenericScale CAS (1001): answers ENQ DC1 with STX "S 1.250kg" ETX
   nci         MettlerToledo NCI: answers "W" CR LF with LF "1.250kg" CR LF "S" (the code stops reading at S)
   display     CustomerDisplay: appends every byte it receives to the record file
@@ -37,6 +39,10 @@ def frame():
         return b"%07.3f\r\n" % weight
     if protocol == "kg":
         return (b"%.3fkg\r\n" % weight).replace(b".", b",")
+    if protocol == "tabs":
+        return b"%.3f\tkg\tG\r\n" % weight
+    if protocol == "g":
+        return b"%dg\r\n" % round(weight * 1000)
     if protocol == "cas":
         return b"\x02S %.3fkg\x03" % weight
     return b"\n%.3fkg\r\nS" % weight
@@ -53,7 +59,7 @@ while True:
             received = b""
     if weight is None or protocol == "display":
         continue
-    if protocol in ("grams", "zeros", "kg"):
+    if protocol in ("grams", "zeros", "kg", "tabs", "g"):
         os.write(fd, frame())
     elif (b"\x05\x11" if protocol == "cas" else b"W\r\n") in received:
         received = b""

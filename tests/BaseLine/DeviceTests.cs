@@ -53,6 +53,8 @@ namespace Tests.BaseLine
         {
             Assert.Equal(0.42m, ReadWeight("Digi_DS_782", "cas", ElectronicScale.protocol_quqa_cas, 0.42m));
             Assert.Equal(12.345m, ReadWeight("Digi_DS_782", "zeros", ElectronicScale.protocol_standard_continuu, 12.345m));
+            // A line with its unit and status after tabs.
+            Assert.Equal(0.75m, ReadWeight("Digi_DS_782", "tabs", ElectronicScale.protocol_standard_continuu, 0.75m));
         }
 
         [Fact]
@@ -71,6 +73,7 @@ namespace Tests.BaseLine
                 Assert.Equal(3.75m, scale.ReadWeight());
                 Assert.Equal("3,750kg\r", scale.ReadBruteData());
             }
+            Assert.Equal(1.25m, ReadWeight("Bizerba", "tabs", ElectronicScale.protocol_standard_continuu, 1.25m));
         }
 
         [Fact]
@@ -78,22 +81,30 @@ namespace Tests.BaseLine
         {
             Assert.Equal(1.5m, ReadWeight("GenericScale", "cas", ElectronicScale.protocol_quqa_cas, 1.5m));
             Assert.Equal(0.75m, ReadWeight("GenericScale", "kg", ElectronicScale.protocol_standard_continuu, 0.75m));
+            Assert.Equal(0.75m, ReadWeight("GenericScale", "tabs", ElectronicScale.protocol_standard_continuu, 0.75m));
+            Assert.Equal(1.25m, ReadWeight("GenericScale", "g", ElectronicScale.protocol_standard_continuu, 1.25m));
         }
 
-        [Fact]
-        public void ContinuousReadingFollowsTheWeight()
+        [Theory]
+        [InlineData("Bizerba", "kg", 1.25, 2.5)]
+        [InlineData("Digi_DS_782", "tabs", 0.25, 0.5)]
+        [InlineData("GenericScale", "g", 1.25, 2.5)]
+        public void ContinuousReadingFollowsTheWeight(string model, string protocol, double first, double second)
         {
-            using (SerialDevice device = new SerialDevice("kg"))
+            using (SerialDevice device = new SerialDevice(protocol))
             {
-                ElectronicScale scale = Scale("Bizerba", device, ElectronicScale.protocol_standard_continuu);
+                ElectronicScale scale = Scale(model, device, ElectronicScale.protocol_standard_continuu);
                 List<decimal> weights = new List<decimal>();
                 scale.WeightChanged += delegate { lock (weights) weights.Add(scale.CurrentWeight); };
-                device.SetWeight(1.25m);
+                device.SetWeight((decimal)first);
                 Assert.True(scale.StartContinuousRead());
-                Assert.True(SerialDevice.WaitFor(() => { lock (weights) return weights.Contains(1.25m); }));
-                device.SetWeight(2.5m);
-                Assert.True(SerialDevice.WaitFor(() => { lock (weights) return weights.Contains(2.5m); }));
+                bool firstRead = SerialDevice.WaitFor(() => { lock (weights) return weights.Contains((decimal)first); });
+                device.SetWeight((decimal)second);
+                bool secondRead = SerialDevice.WaitFor(() => { lock (weights) return weights.Contains((decimal)second); });
+                // Stopped before the checks, so a failed one leaves no reader on the closed port.
                 Assert.True(scale.StopContinuousRead());
+                Assert.True(firstRead);
+                Assert.True(secondRead);
             }
         }
     }

@@ -16,19 +16,18 @@ namespace BaseLine.Classes.Cantare
     public class Bizerba : ElectronicScale
     {
         /// <summary>
-        /// Takes the first space-separated token containing "kg", strips the unit and turns a comma
-        /// into a dot, e.g. "121,349kg" gives "121.349"; with no such token it returns
+        /// Takes the first space-separated token containing "kg", keeps the text before the unit and
+        /// turns a comma into a dot, e.g. "121,349kg" gives "121.349"; with no such token it returns
         /// defaultWeight formatted with three decimals.
         /// </summary>
         private string GetWeightFromString(string portData,decimal defaultWeight)
         {
             // Only spaces split the line, so a tab-separated reply such as "0.0\tkg\tG" stays one
-            // token and its number keeps the tab and the trailing letter after the unit is
-            // removed.
+            // token; the text before "kg" is its number.
             String []aux = portData.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);//121.349	kg B
             foreach (string weight in aux)
                 if (weight.Contains("kg"))
-                    return weight.Trim().Replace("kg", "").Replace(",", ".");
+                    return weight.Substring(0, weight.IndexOf("kg")).Trim().Replace(",", ".");
             return defaultWeight.ToString("N3", MyCultureInfo);
         }
         

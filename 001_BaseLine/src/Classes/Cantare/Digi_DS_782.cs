@@ -95,9 +95,8 @@ namespace BaseLine.Classes.Cantare
                     foreach(string weightItem in aux)
                         if(weightItem.StartsWith("0"))
                         {
-                            // The segment is used as is, so any unit text still in it makes
-                            // decimal.Parse throw and the default weight is returned.
-                            weight= weightItem;
+                            // The number at the start of the segment, without the unit text.
+                            weight= new string(weightItem.TakeWhile(c => char.IsDigit(c) || c == '.').ToArray());
                         }
                 }
                 return decimal.Parse(weight, MyCultureInfo);
@@ -195,7 +194,7 @@ namespace BaseLine.Classes.Cantare
             foreach (string weightItem in aux)
                 if (weightItem.StartsWith("0"))
                 {
-                    weight = weightItem;
+                    weight = new string(weightItem.TakeWhile(c => char.IsDigit(c) || c == '.').ToArray());
                 }
             decimal tempValue;
             decimal.TryParse(weight, System.Globalization.NumberStyles.Any, MyCultureInfo, out tempValue);

@@ -35,6 +35,7 @@ namespace BaseLine.Classes.Cantare
                 return 0;
             string portData = string.Empty;
             string weight = defaultWeight.ToString("N3", MyCultureInfo);
+            decimal divisor = 1;
             string tempData = string.Empty;
             try
             {
@@ -95,24 +96,25 @@ namespace BaseLine.Classes.Cantare
                     //134.5	kg B
                     portData = SP.ReadLine();
                     SP.Close();
-                    // The first token with "kg" wins; otherwise a token with "g" is taken as the
-                    // number unchanged, so a gram value is not divided by 1000.
+                    // The first token with "kg" wins; otherwise a token with "g" holds grams. The
+                    // number is the text before the unit.
                     string[] aux = portData.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
                     foreach (string weightItem in aux)
                     {
                         if (weightItem.Contains("kg"))
                         {
-                            weight = weightItem.Trim().Replace("kg", "").Replace(",", ".");
+                            weight = weightItem.Substring(0, weightItem.IndexOf("kg")).Trim().Replace(",", ".");
                             break;
                         }
                         else if (weightItem.Contains("g"))
                         {
-                            weight = weightItem.Trim().Replace("g", "").Replace(",", ".");
+                            weight = weightItem.Substring(0, weightItem.IndexOf("g")).Trim().Replace(",", ".");
+                            divisor = 1000;
                             break;
                         }
                     }
                 }
-                return decimal.Parse(weight, MyCultureInfo);
+                return decimal.Parse(weight, MyCultureInfo) / divisor;
             }
             catch (Exception exc)
             {
@@ -193,6 +195,7 @@ namespace BaseLine.Classes.Cantare
         {
             // Starts at "0" so a line without a unit sets CurrentWeight to 0.
             string weight = "0";
+            decimal divisor = 1;
             if (!SP.IsOpen)
                 return;
             string portData=string.Empty;
@@ -209,18 +212,19 @@ namespace BaseLine.Classes.Cantare
             {
                 if (weightItem.Contains("kg"))
                 {
-                    weight = weightItem.Trim().Replace("kg", "").Replace(",", ".");
+                    weight = weightItem.Substring(0, weightItem.IndexOf("kg")).Trim().Replace(",", ".");
                     break;
                 }
                 else if (weightItem.Contains("g"))
                 {
-                    weight = weightItem.Trim().Replace("g", "").Replace(",", ".");
+                    weight = weightItem.Substring(0, weightItem.IndexOf("g")).Trim().Replace(",", ".");
+                    divisor = 1000;
                     break;
                 }
             }
             decimal tempValue;
             decimal.TryParse(weight, System.Globalization.NumberStyles.Any, MyCultureInfo, out tempValue);
-            CurrentWeight = tempValue;
+            CurrentWeight = tempValue / divisor;
         }
         public override string ToString()
         {

@@ -27,9 +27,9 @@ namespace Tests.BaseLine
         }
 
         /// <summary>Saves the scale's settings row and makes the scale from it, as the till does.</summary>
-        private static ElectronicScale Scale(string model, SerialDevice device, string communicationType)
+        private static ElectronicScale Scale(string model, SerialDevice device, string communicationType, int timeout = 5000)
         {
-            TestDatabase.Execute("UPDATE OR INSERT INTO cantare_setari(id, cod_cantar, nume_cantar, port_name, port_speed, timeout, communication_type) VALUES(1, @p0, @p0, @p1, 9600, 5000, @p2) MATCHING(id)", model, device.PortName, communicationType);
+            TestDatabase.Execute("UPDATE OR INSERT INTO cantare_setari(id, cod_cantar, nume_cantar, port_name, port_speed, timeout, communication_type) VALUES(1, @p0, @p0, @p1, 9600, @p3, @p2) MATCHING(id)", model, device.PortName, communicationType, timeout);
             return ElectronicScale.Create(TestDatabase.Select("SELECT * FROM cantare_setari").Rows[0]);
         }
 
@@ -55,6 +55,28 @@ namespace Tests.BaseLine
             Assert.Equal(12.345m, ReadWeight("Digi_DS_782", "zeros", ElectronicScale.protocol_standard_continuu, 12.345m));
             // A line with its unit and status after tabs.
             Assert.Equal(0.75m, ReadWeight("Digi_DS_782", "tabs", ElectronicScale.protocol_standard_continuu, 0.75m));
+        }
+
+        /// <summary>
+        /// The scale answers the request only after 12 s, and the read timeout is left at its default,
+        /// none: the read gives up at 5 s with a message and the default weight.
+        /// </summary>
+        [Fact]
+        public void ARequestTheScaleDoesNotAnswerEndsAfterFiveSeconds()
+        {
+            using (SerialDevice device = new SerialDevice("cas"))
+            {
+                ElectronicScale scale = Scale("Digi_DS_782", device, ElectronicScale.protocol_quqa_cas, -1);
+                bool reported = false;
+                Ui.WhenShown<global::ControlLibrary2005.Forms.Form_MessageBox>(box => { reported = true; box.Close(); });
+                using (new Timer(delegate { device.SetWeight(1m); }, null, 12000, Timeout.Infinite))
+                {
+                    DateTime start = DateTime.Now;
+                    Assert.Equal(0m, scale.ReadWeight());
+                    Assert.InRange((DateTime.Now - start).TotalSeconds, 4, 10);
+                }
+                Assert.True(reported);
+            }
         }
 
         [Fact]

@@ -56,6 +56,10 @@ namespace BaseLine.Classes.Cantare
                     DateTime start = DateTime.Now;
                     bool weightCleared = false;
                     bool doPort = false;
+                    // With no read timeout set, a scale that does not answer would block ReadByte for
+                    // ever, so the loop's five seconds bound each byte as well.
+                    if (SP.ReadTimeout == SerialPort.InfiniteTimeout)
+                        SP.ReadTimeout = 5000;
                     while ((data = (byte)SP.ReadByte()) != 3)
                     {
                         if ((DateTime.Now - start).TotalSeconds >= 5)
@@ -149,6 +153,8 @@ namespace BaseLine.Classes.Cantare
                     byte data;
                     DateTime start = DateTime.Now;
                     bool doPort = false;
+                    if (SP.ReadTimeout == SerialPort.InfiniteTimeout)
+                        SP.ReadTimeout = 5000;
                     while ((data = (byte)SP.ReadByte()) != 3)
                     {
                         if ((DateTime.Now - start).TotalSeconds >= 5)

@@ -62,7 +62,10 @@ namespace BaseLine.Classes.Cantare
                         decimal retVal = 1;
                         bool weightCleared = false;
                         // Reads until byte 3; the elapsed-time check is reached only after each
-                        // byte, so a silent scale blocks on ReadByte until the port timeout.
+                        // byte, so a silent scale blocks on ReadByte until the port timeout, five
+                        // seconds when none is set.
+                        if (SP.ReadTimeout == SerialPort.InfiniteTimeout)
+                            SP.ReadTimeout = 5000;
                         while ((data = (byte)SP.ReadByte()) != 3)
                         {
                             if ((DateTime.Now - start).TotalSeconds >= 5)
@@ -139,6 +142,8 @@ namespace BaseLine.Classes.Cantare
                     SP.Write(Encoding.ASCII.GetBytes("W\r\n"), 0, 3);//testeaza routerul conectat
                     byte data;
                     DateTime start = DateTime.Now;
+                    if (SP.ReadTimeout == SerialPort.InfiniteTimeout)
+                        SP.ReadTimeout = 5000;
                     while ((data = (byte)SP.ReadByte()) != 3)
                     {
                         if ((DateTime.Now - start).TotalSeconds >= 5)
